@@ -1,4 +1,3 @@
-using GUILibraryInterfaces.BaseClassContainer;
 using GUILibraryInterfaces.UIPresenter;
 using KernelInterfaces.Techno;
 using UIMessagesLibrary.UISpecificMessages;

@@ -4,14 +4,8 @@ using System.Drawing;
 using System.Windows.Forms;
 using GUILibraryInterfaces;
 using System.ComponentModel;
-using GUILibraryInterfaces.BaseClassContainer;
-using ObjectDictionary;
-using HMIDeviceLibrary.Display;
-using FunctionsManager;
 using ATV71SketchviewCommon;
-using ATV71SketchviewCommon.Utils;
 using DD.FM;
-using DD.FM.Architecture;
 
 namespace ATV71SketchviewHMI
 {

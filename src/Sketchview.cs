@@ -4,12 +4,10 @@ using System.Collections.ObjectModel;
 using System.Globalization;
 using System.Windows.Forms;
 using ATV71SketchviewCommon;
-using ATV71SketchviewCommon.StateDependencies;
 using ATV71SketchviewHMI.Properties;
 using ATV71SketchviewHMIControls;
 using ATV71SketchviewHMIControls.CustomControls;
 using DD.FM;
-using DD.FM.Architecture;
 using EventArgs = ATV71SketchviewCommon.EventArgs<string>;
 
 namespace ATV71SketchviewHMI
@@ -871,7 +869,7 @@ namespace ATV71SketchviewHMI
             this.functionManager.DisplayMessageDialogBox(msg, text);
         }
 
-        protected object[] DisplayComplexDialog(string dialogId, object[] arguments)
+        protected object[] DisplayComplexDialog(string dialogId, params object[] arguments)
         {
             return this.functionManager.DisplayComplexDialogBox(dialogId, arguments);
         }
@@ -943,7 +941,7 @@ namespace ATV71SketchviewHMI
                 this.userControls.Add(controlInfo.Id, suc);
             }
 
-            this.hmiPresenter.SetInfo("Initialize", this.controlsInfo);
+            this.hmiPresenter.SendSetInfoRequest("Initialize", this.controlsInfo);
 
             // The functions manager is resolved last, so the safety, message and dialog helpers
             // need BuildLayout to have run first.

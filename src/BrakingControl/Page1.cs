@@ -4,8 +4,6 @@ using System.Drawing;
 using System.Globalization;
 using System.Windows.Forms;
 using ATV71SketchviewCommon;
-using ScopeGUI.Gui.Actions;
-using ScopeGUI.Gui.Action;
 using KernelInterfaces;
 using System.Linq;
 

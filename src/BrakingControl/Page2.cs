@@ -8,9 +8,6 @@ using ATV71SketchviewHMIControls;
 using System.Resources;
 using ATV71SketchviewHMI.Properties;
 using System.Drawing;
-using FunctionsManager.OperationsFunctionsManager;
-using FunctionsManager.DataContainerFunctionsManager;
-using FunctionsManager.RemoteGraphListenerManager;
 using System.Windows;
 #endregion
 

@@ -8,17 +8,11 @@ using System.Threading;
 using System.Windows.Forms;
 using ATV71SketchviewCommon;
 using ATV71SketchviewHMIControls;
-using ATV71SketchviewHMIControls.Common;
 using ATV71SketchviewHMIControls.CustomControls;
 using GUILibraryInterfaces.Common.PropertyModel;
-using HMILIB.DeviceInterface;
-using HMILIB.Helpers;
 using Oscilloscope.Graph.Components;
 using Oscilloscope.Graph.Data;
 using ScopeGUI;
-using SketchView.FunctionsException;
-using SketchView.Interfaces;
-using SketchView.Template;
 
 namespace ATV71SketchviewHMI.CatchOnTheFly
 {

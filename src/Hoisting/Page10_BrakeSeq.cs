@@ -1,11 +1,8 @@
 using System;
 using System.ComponentModel;
 using System.Windows.Forms;
-using ATV71SketchviewHMI.Helpers;
 using HMIDeviceLibrary.Wizard;
 using HMIDeviceLibrary;
-using HMIDeviceLibrary.Events;
-using HMIDeviceLibrary.EventArguments;
 using ATV71SketchviewHMIControls;
 using ATV71SketchviewCommon;
 using System.Drawing;

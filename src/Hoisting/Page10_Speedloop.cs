@@ -1,8 +1,5 @@
 using System;
 using System.Windows.Forms;
-using GUILibraryInterfaces.BaseClassContainer;
-using ObjectDictionary;
-using ATV71SketchviewCommon.Utils;
 using ATV71SketchviewCommon;
 using System.ComponentModel;
 using HMIDeviceLibrary.Wizard;
@@ -23,7 +20,7 @@ namespace ATV71SketchviewHMI.Hoisting
         public override void OnSetContext(string context)
         {
             base.OnSetContext(context);
-            base.Title = Properties.Resources.BrakingSequenceOptimization;
+            base.Title = Properties.Resources.SpeedLoopOptimization;
             base.Description = Properties.Resources.Hoisting_Page10_SpeedloopDescription;
             // Binding runs only until the layout is built, so setting the context again does not
             // attach handlers twice.

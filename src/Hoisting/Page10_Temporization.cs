@@ -31,7 +31,7 @@ namespace ATV71SketchviewHMI.Hoisting
         public override void OnSetContext(string context)
         {
             base.OnSetContext(context);
-            Title = Resources.MotorSlippingOptimization;
+            Title = Resources.TemporizationOptimization;
             Description = Resources.Hoisting_Page10_TemporizationDescription;
 
             // Binding runs only while layoutBuilt is false, so later context changes reuse the

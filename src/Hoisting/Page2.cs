@@ -9,7 +9,6 @@ namespace ATV71SketchviewHMI.Hoisting
     using ATV71SketchviewCommon;
     using HMIDeviceLibrary.Wizard;
     using Properties;
-    using Sketchview = Common.Sketchview;
 
     /// <summary>
     /// Page2 class for displaying the hoisting page.

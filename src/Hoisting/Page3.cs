@@ -5,18 +5,11 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ATV71SketchviewCommon;
-using ATV71SketchviewHMI.Common;
 using ATV71SketchviewHMI.Properties;
 using ATV71SketchviewHMIControls;
 using ATV71SketchviewHMIControls.CustomControls;
 using GUILibraryInterfaces.Common.PropertyModel;
-using HMIDeviceLibrary.UIMessageBox;
 using HMIDeviceLibrary.Wizard;
-using KernelInterfaces.Common.Parameter;
-using FunctionsManager;
-using FunctionsManager.ItemList;
-using KernelInterfaces.Common.Parameter.Kernel.ATV71;
-using HMIDeviceLibrary.Wizard.Common;
 
 #endregion 
 

@@ -107,8 +107,8 @@ namespace ATV71SketchviewHMI.Hoisting
                             UpdateControlChecked(radBrhNo, !brh0flag);
                             UpdateControlEnabled(radBrhYes, controlInfo.ValueControlEnabled);
                             UpdateControlEnabled(radBrhNo, controlInfo.ValueControlEnabled);
-                            UpdateControlEnabled(radioElectrical, brhSketchviewUserControl.ValueControlEnabled);
-                            UpdateControlEnabled(radioHydraulic, brhSketchviewUserControl.ValueControlEnabled);
+                            UpdateControlEnabled(radioElectrical, controlInfo.ValueControlEnabled);
+                            UpdateControlEnabled(radioHydraulic, controlInfo.ValueControlEnabled);
                         }
                     }
                 }

@@ -6,7 +6,6 @@ using ATV71SketchviewCommon;
 using ATV71SketchviewHMI;
 using ATV71SketchviewHMI.Properties;
 using GUILibraryInterfaces.Common;
-using GUILibraryInterfaces.DataModel;
 using HMIDeviceLibrary.Wizard;
 
 

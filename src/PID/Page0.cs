@@ -2,10 +2,8 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using GUILibraryInterfaces.Common;
-using ArchitectureInterfaces;
 using ATV71SketchviewHMI.Properties;
 using KernelInterfaces;
-using FunctionsManager;
 
 namespace ATV71SketchviewHMI.PID
 {

@@ -7,7 +7,6 @@ using ATV71SketchviewCommon;
 using ATV71SketchviewHMIControls;
 using ATV71SketchviewHMI.Properties;
 using HMIDeviceLibrary.Wizard;
-using UIMessageLibrary;
 
 namespace ATV71SketchviewHMI.PID
 {

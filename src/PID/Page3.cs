@@ -3,12 +3,10 @@ using System.ComponentModel;
 using System.Linq;
 using System.Windows.Forms;
 using ATV71SketchviewCommon;
-using HMIDeviceLibrary.UI.Wizard;
 using ATV71SketchviewHMIControls;
 using ATV71SketchviewHMIControls.CustomControls;
 using ATV71SketchviewHMI.Properties;
 using HMIDeviceLibrary.Wizard;
-using UIMessageLibrary;
 
 
 namespace ATV71SketchviewHMI.PID

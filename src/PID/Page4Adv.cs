@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using GUILibraryInterfaces;
-using KernelInterfaces.Common;
 using ATV71SketchviewCommon;
 
 

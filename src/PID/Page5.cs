@@ -4,8 +4,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ATV71SketchviewHMI.Properties;
-using Com.Zallanex.Britero.HmiDevice.FrameworkKernel;
-using GUILibrary.UIComponents;
 using ATV71SketchviewCommon;
 #endregion
 

@@ -8,7 +8,6 @@ using System.Globalization;
 using ATV71SketchviewCommon;
 using ATV71SketchviewHMIControls;
 
-using HMIControlsCommon;
 using GlobalResources = ATV71SketchviewHMI.Properties.Resources;
 #endregion
 

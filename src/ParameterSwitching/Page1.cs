@@ -697,8 +697,7 @@ namespace ATV71SketchviewHMI.ParameterSwitching
             // A null reply adds nothing for this set.
             SketchviewControlInfo controlInfo = this.hmiPresenter.SendPerformActionRequest(
                 "AddSwitchingParameter",
-                switchingParameterId,
-                parameterSet) as SketchviewControlInfo;
+                new object[] { switchingParameterId, parameterSet }) as SketchviewControlInfo;
 
             if (controlInfo != null)
             {

@@ -3,7 +3,6 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using ATV71SketchviewCommon;
-using ATV71SketchviewCommon.Methods;
 using ATV71SketchviewHMIControls;
 using HMIDeviceLibrary;
 

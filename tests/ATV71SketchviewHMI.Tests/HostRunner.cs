@@ -1,0 +1,85 @@
+using System;
+using System.Linq;
+using System.Runtime.ExceptionServices;
+using System.Threading;
+using System.Windows.Forms;
+using Host;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace ATV71SketchviewHMI.Tests
+{
+    /// <summary>
+    /// Runs a test on a UI thread against the host program's main window, and answers the modal windows the
+    /// program opens.
+    /// </summary>
+    internal static class HostRunner
+    {
+        /// <summary>
+        /// Creates the main window as the program does, shows it and runs the test on its thread.
+        /// </summary>
+        public static void Run(Action<MainWindow> test, Version driveFirmware = null)
+        {
+            Exception error = null;
+            Thread thread = new Thread(() =>
+            {
+                try
+                {
+                    using (MainWindow window = driveFirmware == null ? new MainWindow() : new MainWindow(driveFirmware))
+                    {
+                        window.Show();
+                        Application.DoEvents();
+                        test(window);
+                    }
+                }
+                catch (Exception e)
+                {
+                    error = e;
+                }
+            });
+            thread.SetApartmentState(ApartmentState.STA);
+            thread.Start();
+            Assert.True(thread.Join(TimeSpan.FromMinutes(3)), "the test did not end");
+            if (error != null)
+            {
+                ExceptionDispatchInfo.Capture(error).Throw();
+            }
+        }
+
+        /// <summary>
+        /// Answers the next modal window with the given name: inspects it, then clicks its button.
+        /// </summary>
+        public static void Answer(string windowName, string buttonName, Action<Form> inspect = null)
+        {
+            System.Windows.Forms.Timer timer = new System.Windows.Forms.Timer { Interval = 50 };
+            timer.Tick += (sender, e) =>
+            {
+                Form window = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f.Name == windowName && f.Visible);
+                if (window != null)
+                {
+                    timer.Stop();
+                    timer.Dispose();
+                    if (inspect != null)
+                    {
+                        inspect(window);
+                    }
+
+                    Find<Button>(window, buttonName).PerformClick();
+                }
+            };
+            timer.Start();
+        }
+
+        /// <summary>
+        /// Finds a control by name below a root.
+        /// </summary>
+        public static T Find<T>(Control root, string name)
+            where T : Control
+        {
+            T control = root.Controls.Find(name, true).OfType<T>().FirstOrDefault();
+            Assert.True(control != null, "no " + typeof(T).Name + " named " + name);
+            return control;
+        }
+    }
+}
