@@ -238,6 +238,11 @@ namespace ATV71SketchviewHMIControls
         protected override void OnLayout(LayoutEventArgs e)
         {
             base.OnLayout(e);
+            if (this.editor == null)
+            {
+                return;
+            }
+
             int captionWidth = Math.Min((int)this.labelWidth, this.Width);
             this.label.SetBounds(0, 0, captionWidth, this.Height);
             int editorWidth = this.valueControlWidth > 0 ? (int)this.valueControlWidth : this.Width - captionWidth;

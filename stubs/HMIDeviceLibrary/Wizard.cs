@@ -194,10 +194,6 @@ namespace HMIDeviceLibrary.Wizard
                 this.btnOK.Visible = page.OKButtonVisible;
                 this.btnOK.Enabled = page.OKButtonEnable;
                 this.btnCancel.Enabled = page.CancelButtonEnable;
-                if (!string.IsNullOrEmpty(page.Title))
-                {
-                    this.nodes[page].Text = page.Title;
-                }
             });
         }
 

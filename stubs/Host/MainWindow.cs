@@ -50,7 +50,7 @@ namespace Host
             this.HomeScreen = new HomeScreen { Dock = DockStyle.Fill };
             this.HomeScreen.SetKernel(this.Kernel);
             this.Text = "ATV71 Sketchview";
-            this.ClientSize = new Size(1000, 700);
+            this.ClientSize = new Size(1000, 720);
             this.Controls.Add(this.HomeScreen);
         }
 
