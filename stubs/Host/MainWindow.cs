@@ -24,7 +24,7 @@ namespace Host
         /// <summary>
         /// Firmware version of the drive the host connects to.
         /// </summary>
-        public static readonly Version DriveFirmware = new Version(1, 6);
+        public static readonly Version DriveFirmware = new Version(1, 7);
 
         /// <summary>
         /// Creates the window for the drive the host connects to.

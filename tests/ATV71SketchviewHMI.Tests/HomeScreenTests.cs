@@ -22,15 +22,18 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         [Fact]
-        public void CatchOnTheFlyWithoutWizardShowsTheFirmwareMessage()
+        public void CatchOnTheFlyOnOlderFirmwareShowsTheFirmwareMessage()
         {
-            HostRunner.Run(window =>
-            {
-                string message = null;
-                HostRunner.Answer("MessageDialog", "btnOK", dialog => message = HostRunner.Find<Label>(dialog, "lblMessage").Text);
-                HostRunner.Find<Button>(window.HomeScreen, "btnCatchOnTheFly").PerformClick();
-                Assert.Contains("not supported for this firmware version", message);
-            });
+            HostRunner.Run(
+                window =>
+                {
+                    string message = null;
+                    HostRunner.Answer("MessageDialog", "btnOK", dialog => message = HostRunner.Find<Label>(dialog, "lblMessage").Text);
+                    HostRunner.Find<Button>(window.HomeScreen, "btnCatchOnTheFly").PerformClick();
+                    Assert.Contains("not supported for this firmware version", message);
+                    Assert.Empty(window.HomeScreen.Controls.Find("pageTree", true));
+                },
+                new System.Version(1, 5));
         }
     }
 }

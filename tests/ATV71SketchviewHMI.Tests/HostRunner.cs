@@ -48,7 +48,8 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
-        /// Answers the next modal window with the given name: inspects it, then clicks its button.
+        /// Answers the next modal window with the given name: inspects it, then clicks its button (or closes it when
+        /// no button is named).
         /// </summary>
         public static void Answer(string windowName, string buttonName, Action<Form> inspect = null)
         {
@@ -65,10 +66,56 @@ namespace ATV71SketchviewHMI.Tests
                         inspect(window);
                     }
 
-                    Find<Button>(window, buttonName).PerformClick();
+                    if (buttonName == null)
+                    {
+                        window.Close();
+                    }
+                    else
+                    {
+                        Find<Button>(window, buttonName).PerformClick();
+                    }
                 }
             };
             timer.Start();
+        }
+
+        /// <summary>
+        /// Clicks a home-screen button and returns the wizard it opened.
+        /// </summary>
+        public static HMIDeviceLibrary.Wizard.Wizard StartWizard(MainWindow window, string buttonName)
+        {
+            Find<Button>(window.HomeScreen, buttonName).PerformClick();
+            Application.DoEvents();
+            return (HMIDeviceLibrary.Wizard.Wizard)Find<TreeView>(window.HomeScreen, "pageTree").Parent;
+        }
+
+        /// <summary>
+        /// Clicks the wizard's tree node of a page class and returns the page.
+        /// </summary>
+        public static HMIDeviceLibrary.Wizard.WizardPage SelectInTree(HMIDeviceLibrary.Wizard.Wizard wizard, string pageClassName)
+        {
+            TreeView tree = Find<TreeView>(wizard, "pageTree");
+            TreeNode node = Flatten(tree.Nodes).First(n => n.Tag.GetType().Name == pageClassName);
+            tree.SelectedNode = node;
+            Application.DoEvents();
+            return wizard.ActivePage;
+        }
+
+        /// <summary>
+        /// Clicks a control as the user does (picture boxes, labels and panels have no PerformClick).
+        /// </summary>
+        public static void Click(Control control)
+        {
+            typeof(Control).GetMethod("OnClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Every node of a tree, depth first.
+        /// </summary>
+        private static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
+        {
+            return nodes.Cast<TreeNode>().SelectMany(n => new[] { n }.Concat(Flatten(n.Nodes)));
         }
 
         /// <summary>
