@@ -233,6 +233,14 @@ namespace ATV71SketchviewHMIControls
         #region Overrides
 
         /// <summary>
+        /// Size of a field created in code: one row.
+        /// </summary>
+        protected override Size DefaultSize
+        {
+            get { return new Size(140, 24); }
+        }
+
+        /// <summary>
         /// Places the caption and the editor side by side.
         /// </summary>
         protected override void OnLayout(LayoutEventArgs e)

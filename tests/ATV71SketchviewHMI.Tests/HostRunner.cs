@@ -111,6 +111,26 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
+        /// Returns the value editor of a page field, with the focus in it.
+        /// </summary>
+        public static Control FocusEditor(Control page, string fieldName)
+        {
+            Control editor = Find<Control>(Find<Control>(page, fieldName), "valueEditor");
+            editor.Focus();
+            Application.DoEvents();
+            return editor;
+        }
+
+        /// <summary>
+        /// Presses a key in a control, as the keyboard does.
+        /// </summary>
+        public static void Press(Control control, Keys key)
+        {
+            typeof(Control).GetMethod("OnKeyDown", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(control, new object[] { new KeyEventArgs(key) });
+            Application.DoEvents();
+        }
+
+        /// <summary>
         /// Every node of a tree, depth first.
         /// </summary>
         private static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)

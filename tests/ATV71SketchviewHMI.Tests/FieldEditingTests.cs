@@ -1,0 +1,154 @@
+using System.Collections.ObjectModel;
+using System.Globalization;
+using System.Windows.Forms;
+using ATV71SketchviewCommon;
+using ATV71SketchviewHMIControls;
+using HMIDeviceLibrary.Wizard;
+using Host;
+using UIMessagesLibrary.UISpecificMessages;
+using Xunit;
+
+namespace ATV71SketchviewHMI.Tests
+{
+    /// <summary>
+    /// Fields show, check and write drive values through the page's presenter and the back-end.
+    /// </summary>
+    public class FieldEditingTests
+    {
+        /// <summary>
+        /// Opens Hoisting Page5 (speeds and ramps) in open loop.
+        /// </summary>
+        private static WizardPage OpenSpeedsPage(MainWindow window)
+        {
+            Wizard wizard = HostRunner.StartWizard(window, "btnHoisting");
+            HostRunner.Find<Button>(wizard.ActivePage, "btnOpenLoop").PerformClick();
+            return HostRunner.SelectInTree(wizard, "Page5");
+        }
+
+        private static string Number(double value, string unit)
+        {
+            return value.ToString("F1", CultureInfo.CurrentCulture) + " " + unit;
+        }
+
+        private static object Ask(MainWindow window, string actionId, string code)
+        {
+            PerformActionRspExt response = (PerformActionRspExt)window.Kernel.SendRequest(new PerformActionRqst("test") { ActionId = actionId, Arguments = new SketchviewControlInfo { ParameterCode = code } })[0];
+            return response.Result;
+        }
+
+        [Fact]
+        public void ReturnWritesTheTypedValueAndEveryLinkedFieldFollowsTheDrive()
+        {
+            HostRunner.Run(window =>
+            {
+                SketchviewUserControl acc = HostRunner.Find<SketchviewUserControl>(OpenSpeedsPage(window), "accSketchviewUserControl");
+                Assert.Equal(Number(3.0, "s"), acc.Value);
+                Control editor = HostRunner.FocusEditor(acc.Parent, "accSketchviewUserControl");
+                Assert.Equal(3.0.ToString("F1", CultureInfo.CurrentCulture), editor.Text);
+                editor.Text = 5.5.ToString(CultureInfo.CurrentCulture);
+                Assert.True(acc.ControlNotValidated);
+                HostRunner.Press(editor, Keys.Return);
+                Assert.Equal(5.5, window.Drive.ReadNumber("ACC"));
+                Assert.Equal(Number(5.5, "s"), acc.Value);
+                Assert.False(acc.ControlNotValidated);
+                window.Drive.WriteNumber("ACC", 7);
+                Application.DoEvents();
+                Assert.Equal(Number(7.0, "s"), acc.Value);
+            });
+        }
+
+        [Fact]
+        public void OutOfRangeIsRefusedAndEscapeRestoresTheStoredValue()
+        {
+            HostRunner.Run(window =>
+            {
+                Control page = OpenSpeedsPage(window);
+                SketchviewUserControl acc = HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl");
+                Control editor = HostRunner.FocusEditor(page, "accSketchviewUserControl");
+                editor.Text = "1000";
+                HostRunner.Press(editor, Keys.Return);
+                Assert.Equal(3.0, window.Drive.ReadNumber("ACC"));
+                Assert.Equal(Number(3.0, "s"), acc.Value);
+                editor.Text = "9";
+                HostRunner.Press(editor, Keys.Escape);
+                Assert.Equal(Number(3.0, "s"), acc.Value);
+                Assert.Equal(3.0, window.Drive.ReadNumber("ACC"));
+            });
+        }
+
+        [Fact]
+        public void UpStepsByTheParameterStepAndStopsAtTheMaximum()
+        {
+            HostRunner.Run(window =>
+            {
+                window.Drive.WriteNumber("ACC", 999.8);
+                Control page = OpenSpeedsPage(window);
+                SketchviewUserControl acc = HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl");
+                Control editor = HostRunner.FocusEditor(page, "accSketchviewUserControl");
+                HostRunner.Press(editor, Keys.Up);
+                Assert.Equal(999.9.ToString("F1", CultureInfo.CurrentCulture), acc.Value);
+                HostRunner.Press(editor, Keys.Up);
+                Assert.Equal(999.9.ToString("F1", CultureInfo.CurrentCulture), acc.Value);
+                HostRunner.Press(editor, Keys.Down);
+                Assert.Equal(999.8.ToString("F1", CultureInfo.CurrentCulture), acc.Value);
+            });
+        }
+
+        [Fact]
+        public void ChoosingAListItemStoresItsCode()
+        {
+            HostRunner.Run(window =>
+            {
+                Wizard wizard = HostRunner.StartWizard(window, "btnPID");
+                WizardPage page = HostRunner.SelectInTree(wizard, "Page2");
+                ComboBox combo = (ComboBox)HostRunner.FocusEditor(page, "ai1aSketchviewUserControl");
+                combo.SelectedIndex = combo.Items.IndexOf("No");
+                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { System.EventArgs.Empty });
+                Assert.Equal("NO", window.Drive.Read("AI1A"));
+            });
+        }
+
+        [Fact]
+        public void CancelledSafetyWarningLeavesTheMacroConfigurationUneditable()
+        {
+            HostRunner.Run(window =>
+            {
+                Wizard wizard = HostRunner.StartWizard(window, "btnHoisting");
+                WizardPage page = HostRunner.SelectInTree(wizard, "Page2");
+                string title = null;
+                HostRunner.Answer("SafetyWarningDialogId", "btnCancel", dialog => title = dialog.Text);
+                Control editor = HostRunner.FocusEditor(page, "cfgSketchviewUserControl");
+                Assert.Equal("Macro configuration", title);
+                editor.Text = "Hoisting";
+                HostRunner.Press(editor, Keys.Return);
+                Assert.Equal("STS", window.Drive.Read("CFG"));
+                Assert.Equal("Start/Stop", HostRunner.Find<SketchviewUserControl>(page, "cfgSketchviewUserControl").Value);
+            });
+        }
+
+        [Fact]
+        public void CurrentAgainstDefaultValueShowsAChangedParameter()
+        {
+            HostRunner.Run(window =>
+            {
+                Assert.Equal(Ask(window, "GetDefaultValue", "DEC"), Ask(window, "GetCurrentValue", "DEC"));
+                window.Drive.WriteNumber("DEC", 4);
+                Assert.Equal(Number(4.0, "s"), Ask(window, "GetCurrentValue", "DEC"));
+                Assert.NotEqual(Ask(window, "GetDefaultValue", "DEC"), Ask(window, "GetCurrentValue", "DEC"));
+                Assert.Equal("NO", Ask(window, "GetCodeOfEnumeration", "CFG"));
+            });
+        }
+
+        [Fact]
+        public void UtilitiesCompareItemsDropUnitsAndNameSetFields()
+        {
+            Assert.True(Utilities.AreEnumItemsEqual(null, null));
+            Assert.False(Utilities.AreEnumItemsEqual(new Collection<string> { "No" }, null));
+            Assert.False(Utilities.AreEnumItemsEqual(new Collection<string> { "No", "Yes" }, new Collection<string> { "Yes", "No" }));
+            Assert.True(Utilities.AreEnumItemsEqual(new Collection<string> { "No", "Yes" }, new Collection<string> { "No", "Yes" }));
+            Assert.Equal("5.0", Utilities.GetValueWithoutUnit("5.0 s"));
+            Assert.Equal("12", Utilities.GetValueWithoutUnit("12"));
+            Assert.Equal("s207SketchviewUserControl", Utilities.BuildSxyzControlName(ParameterSet.Set2, "AD07"));
+        }
+    }
+}
