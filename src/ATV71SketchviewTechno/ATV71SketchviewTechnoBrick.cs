@@ -14,7 +14,7 @@ namespace ATV71SketchviewTechno
     /// drive, keeps the fields each page registered, and pushes "SetControlValue" to every registered field after
     /// "Initialize" and whenever a drive parameter changes.
     /// </summary>
-    public class ATV71SketchviewTechnoBrick : IRequestHandler
+    public partial class ATV71SketchviewTechnoBrick : IRequestHandler
     {
         #region Fields
 
@@ -49,6 +49,9 @@ namespace ATV71SketchviewTechno
             }
 
             this.kernel.Drive.ParameterChanged += this.PushParameter;
+            this.OnHoistingConnected();
+            this.OnSwitchingConnected();
+            this.OnTraceConnected();
         }
 
         /// <summary>
@@ -97,6 +100,8 @@ namespace ATV71SketchviewTechno
                     }
 
                     return null;
+                case "GetEditModeValue":
+                    return definition == null ? info == null ? null : info.Value : definition.ToEditMode(this.kernel.Drive.Read(this.StorageCode(info)));
                 case "GetCurrentValue":
                     return definition == null ? null : definition.ToDisplay(this.kernel.Drive.Read(definition.Code));
                 case "GetDefaultValue":
@@ -107,8 +112,6 @@ namespace ATV71SketchviewTechno
                     return (definition == null ? null : definition.GetItemCode(Convert.ToString(info.Value) ?? string.Empty)) ?? "NO";
                 case "GetDisplayedValueOfCode":
                     return definition == null ? null : definition.GetItemText(Convert.ToString(info.Value));
-                case "GetEditModeValue":
-                    return definition == null ? info == null ? null : info.Value : definition.ToEditMode(this.kernel.Drive.Read(definition.Code));
                 case "GetIncrementedEditModeValue":
                     return this.Step(definition, info, 1);
                 case "GetDecrementedEditModeValue":
@@ -119,7 +122,9 @@ namespace ATV71SketchviewTechno
                 case "GetSafetyMessage":
                     return this.GetSafetyMessage(definition);
                 default:
-                    return null;
+                    object result = null;
+                    this.OnSwitchingAction(panelId, actionId, arguments, ref result);
+                    return result;
             }
         }
 
@@ -150,6 +155,9 @@ namespace ATV71SketchviewTechno
                         this.PushControl(panelId, registeredControl);
                     }
 
+                    this.OnHoistingPanelInitialized(panelId, registered);
+                    this.OnSwitchingPanelInitialized(panelId, registered);
+                    this.OnTracePanelInitialized(panelId, registered);
                     return true;
                 case "RestorePreviouslyValidatedNumericValue":
                     SketchviewControlInfo restored = value as SketchviewControlInfo;
@@ -172,7 +180,10 @@ namespace ATV71SketchviewTechno
         /// </summary>
         private object GetInfo(string panelId, string infoId)
         {
-            return null;
+            object result = null;
+            this.OnHoistingInfo(panelId, infoId, ref result);
+            this.OnSwitchingInfo(panelId, infoId, ref result);
+            return result;
         }
 
         /// <summary>
@@ -188,7 +199,7 @@ namespace ATV71SketchviewTechno
             double number;
             if (!definition.TryParseNumber(Convert.ToString(info.Value), out number))
             {
-                number = this.kernel.Drive.ReadNumber(definition.Code);
+                number = this.kernel.Drive.ReadNumber(this.StorageCode(info));
             }
 
             number = Math.Max(definition.Minimum, Math.Min(definition.Maximum, number + (direction * definition.Step)));
@@ -206,13 +217,14 @@ namespace ATV71SketchviewTechno
                 return info == null ? null : info.Value;
             }
 
+            string storage = this.StorageCode(info);
             string raw = definition.ToRaw(Convert.ToString(info.Value));
             if (raw != null && !definition.ReadOnly)
             {
-                this.kernel.Drive.Write(definition.Code, raw);
+                this.kernel.Drive.Write(storage, raw);
             }
 
-            return definition.ToDisplay(this.kernel.Drive.Read(definition.Code));
+            return definition.ToDisplay(this.kernel.Drive.Read(storage));
         }
 
         /// <summary>
@@ -236,6 +248,17 @@ namespace ATV71SketchviewTechno
         }
 
         /// <summary>
+        /// Code of the drive parameter that stores a field's value: its parameter code, unless a wizard stores it
+        /// elsewhere (a per-set field of the parameter switching stores it in the set's parameter).
+        /// </summary>
+        private string StorageCode(SketchviewControlInfo control)
+        {
+            string code = control.ParameterCode;
+            this.OnResolveStorageCode(control, ref code);
+            return code;
+        }
+
+        /// <summary>
         /// Returns a registered field, or null.
         /// </summary>
         private SketchviewControlInfo FindControl(string panelId, string id)
@@ -256,7 +279,7 @@ namespace ATV71SketchviewTechno
             List<KeyValuePair<string, SketchviewControlInfo>> targets;
             lock (this.panels)
             {
-                targets = this.panels.SelectMany(p => p.Value.Values.Where(c => c.ParameterCode == code).Select(c => new KeyValuePair<string, SketchviewControlInfo>(p.Key, c))).ToList();
+                targets = this.panels.SelectMany(p => p.Value.Values.Where(c => this.StorageCode(c) == code).Select(c => new KeyValuePair<string, SketchviewControlInfo>(p.Key, c))).ToList();
             }
 
             foreach (KeyValuePair<string, SketchviewControlInfo> target in targets)
@@ -283,11 +306,35 @@ namespace ATV71SketchviewTechno
                 ValueControlType = control.ValueControlType,
                 LongLabel = control.LongLabel,
                 EnumItems = definition.GetItemTexts(),
-                Value = definition.ToDisplay(this.kernel.Drive.Read(definition.Code)),
+                Value = definition.ToDisplay(this.kernel.Drive.Read(this.StorageCode(control))),
                 ValueControlEnabled = !definition.ReadOnly
             };
             this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = "SetControlValue", Value = value } });
         }
+
+        #endregion
+
+        #region Wizard parts
+
+        partial void OnHoistingConnected();
+
+        partial void OnHoistingPanelInitialized(string panelId, Dictionary<string, SketchviewControlInfo> controls);
+
+        partial void OnHoistingInfo(string panelId, string infoId, ref object result);
+
+        partial void OnSwitchingConnected();
+
+        partial void OnSwitchingPanelInitialized(string panelId, Dictionary<string, SketchviewControlInfo> controls);
+
+        partial void OnSwitchingAction(string panelId, string actionId, object arguments, ref object result);
+
+        partial void OnSwitchingInfo(string panelId, string infoId, ref object result);
+
+        partial void OnResolveStorageCode(SketchviewControlInfo control, ref string code);
+
+        partial void OnTraceConnected();
+
+        partial void OnTracePanelInitialized(string panelId, Dictionary<string, SketchviewControlInfo> controls);
 
         #endregion
     }

@@ -10,7 +10,7 @@ namespace DriveDevice
     /// <summary>
     /// The drive.
     /// </summary>
-    public class Drive
+    public partial class Drive
     {
         /// <summary>
         /// Raw values by parameter code.
