@@ -131,6 +131,20 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
+        /// Pumps the UI until a condition holds; fails after a time-out.
+        /// </summary>
+        public static void WaitUntil(Func<bool> condition, string what)
+        {
+            DateTime end = DateTime.Now.AddSeconds(10);
+            while (!condition())
+            {
+                Assert.True(DateTime.Now < end, "timed out waiting: " + what);
+                Application.DoEvents();
+                Thread.Sleep(20);
+            }
+        }
+
+        /// <summary>
         /// Every node of a tree, depth first.
         /// </summary>
         private static System.Collections.Generic.IEnumerable<TreeNode> Flatten(TreeNodeCollection nodes)
