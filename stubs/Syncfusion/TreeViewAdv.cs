@@ -112,6 +112,11 @@ namespace Syncfusion.Windows.Forms.Tools
     public class TreeViewAdv : TreeView, ISupportInitialize
     {
         /// <summary>
+        /// The node made active, or null to follow the selection.
+        /// </summary>
+        private TreeNodeAdv activeNode;
+
+        /// <summary>
         /// Creates the tree view with its help text and tool tip controls.
         /// </summary>
         public TreeViewAdv()
@@ -168,12 +173,13 @@ namespace Syncfusion.Windows.Forms.Tools
         }
 
         /// <summary>
-        /// The node with the focus.
+        /// The node with the focus: the one last selected or made active (a node that may not be selected can still
+        /// be active).
         /// </summary>
         public TreeNodeAdv ActiveNode
         {
-            get { return this.SelectedNode; }
-            set { this.SelectedNode = value; }
+            get { return this.activeNode ?? this.SelectedNode; }
+            set { this.activeNode = value; }
         }
 
         /// <summary>
@@ -220,6 +226,7 @@ namespace Syncfusion.Windows.Forms.Tools
         protected override void OnAfterSelect(TreeViewEventArgs e)
         {
             base.OnAfterSelect(e);
+            this.activeNode = null;
             this.SelectedNodes.Clear();
             if (e.Node != null)
             {
