@@ -76,6 +76,15 @@ namespace Oscilloscope.Graph.Components
         }
 
         /// <summary>
+        /// Points of a trace (time, value), ordered by time.
+        /// </summary>
+        public List<KeyValuePair<double, double>> GetPoints(string traceId)
+        {
+            SortedDictionary<double, double> trace;
+            return this.points.TryGetValue(traceId, out trace) ? trace.ToList() : new List<KeyValuePair<double, double>>();
+        }
+
+        /// <summary>
         /// Adds a channel.
         /// </summary>
         public void AddChannel(ChannelGraphInfo channel)

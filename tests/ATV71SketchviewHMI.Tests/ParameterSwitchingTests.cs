@@ -72,14 +72,14 @@ namespace ATV71SketchviewHMI.Tests
                 Assert.False(HostRunner.Find<Control>(page, "ftdSketchviewUserControl1").Visible);
                 Assert.False(HostRunner.Find<AssignableParameterControl>(page, "param1Control").Enabled);
                 Assert.False(HostRunner.Find<Control>(page, AccSet1).Enabled);
-                Choose(page, "cha1SketchviewUserControl", "Frequency threshold reached");
+                Choose(page, "cha1SketchviewUserControl", "Freq. threshold reached");
                 Assert.Equal("FTA", window.Drive.Read("CHA1"));
                 Assert.True(HostRunner.Find<Control>(page, "ftdSketchviewUserControl1").Visible);
                 Assert.False(HostRunner.Find<Control>(page, "f2dSketchviewUserControl1").Visible);
                 Assert.True(HostRunner.Find<AssignableParameterControl>(page, "param1Control").Enabled);
                 Assert.True(HostRunner.Find<Control>(page, "accSketchviewUserControl_SwitchingParameter_Set2").Enabled);
                 Assert.False(HostRunner.Find<Control>(page, "accSketchviewUserControl_SwitchingParameter_Set3").Enabled);
-                Choose(page, "cha2SketchviewUserControl", "Frequency threshold 2 reached");
+                Choose(page, "cha2SketchviewUserControl", "Freq. threshold 2 reached");
                 Assert.True(HostRunner.Find<Control>(page, "f2dSketchviewUserControl2").Visible);
                 Assert.True(HostRunner.Find<Control>(page, "accSketchviewUserControl_SwitchingParameter_Set3").Enabled);
             });
