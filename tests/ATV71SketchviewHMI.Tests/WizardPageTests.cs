@@ -117,6 +117,10 @@ namespace ATV71SketchviewHMI.Tests
                 wizard.WizardFinish += (sender, e) => finished = true;
                 HostRunner.Find<Button>(wizard, "btnNext").PerformClick();
                 Assert.IsType<BrakingControl.Page2>(wizard.ActivePage);
+                bool enlarged = false;
+                HostRunner.Answer("ATV71SketchviewEnlargedImageDialogId", null, dialog => enlarged = true);
+                HostRunner.Click(HostRunner.Find<Label>(wizard.ActivePage, "lblClickToEnlarge"));
+                Assert.True(enlarged);
                 Button ok = HostRunner.Find<Button>(wizard, "btnOK");
                 Assert.True(ok.Visible);
                 ok.PerformClick();
