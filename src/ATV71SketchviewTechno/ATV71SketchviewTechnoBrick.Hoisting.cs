@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using System.Linq;
 using ATV71SketchviewCommon;
-using UIMessagesLibrary.UISpecificMessages;
 
 namespace ATV71SketchviewTechno
 {
@@ -146,7 +145,7 @@ namespace ATV71SketchviewTechno
                 LongLabel = definition.Label,
                 Value = definition.ToDisplay(raw)
             };
-            this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = "SetControlValue", Value = value } });
+            this.PushRaw(panelId, "SetControlValue", value);
         }
 
         /// <summary>
@@ -155,25 +154,6 @@ namespace ATV71SketchviewTechno
         private void PushPresetReference(string panelId, string code)
         {
             this.PushRaw(panelId, PresetReferenceEvents[code], this.kernel.Drive.Read(code) != "NO");
-        }
-
-        /// <summary>
-        /// Pushes an event with a raw value.
-        /// </summary>
-        private void PushRaw(string panelId, string infoId, object value)
-        {
-            this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = infoId, Value = value } });
-        }
-
-        /// <summary>
-        /// Panels that registered a field linked to a code.
-        /// </summary>
-        private List<string> PanelsWith(string code)
-        {
-            lock (this.panels)
-            {
-                return this.panels.Where(p => p.Value.Values.Any(c => c.ParameterCode == code)).Select(p => p.Key).ToList();
-            }
         }
 
         #endregion

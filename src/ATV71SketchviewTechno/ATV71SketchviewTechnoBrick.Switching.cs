@@ -3,7 +3,6 @@ using System.Collections.Generic;
 using System.Globalization;
 using System.Linq;
 using ATV71SketchviewCommon;
-using UIMessagesLibrary.UISpecificMessages;
 
 namespace ATV71SketchviewTechno
 {
@@ -20,6 +19,11 @@ namespace ATV71SketchviewTechno
         /// Part of a per-set field id between the lower-case parameter code and the set name (or "ReadOnly").
         /// </summary>
         private const string SwitchingFieldInfix = "SketchviewUserControl_SwitchingParameter_";
+
+        /// <summary>
+        /// Field whose page switches the parameter sets (the parameter switching page).
+        /// </summary>
+        private const string SwitchingFieldCode = "CHA1";
 
         /// <summary>
         /// Number of switching slots (AD01 to AD15).
@@ -46,7 +50,7 @@ namespace ATV71SketchviewTechno
         partial void OnSwitchingConnected()
         {
             this.kernel.Drive.ParameterChanged += this.OnSwitchingParameterChanged;
-            this.kernel.Drive.LogicInputChanged += input => this.PushSwitchingState(false);
+            this.kernel.Drive.LogicInputChanged += input => this.PanelsWith(SwitchingFieldCode).ForEach(this.PushActiveSet);
         }
 
         /// <summary>
@@ -54,7 +58,7 @@ namespace ATV71SketchviewTechno
         /// </summary>
         partial void OnSwitchingPanelInitialized(string panelId, Dictionary<string, SketchviewControlInfo> controls)
         {
-            if (controls.Values.Any(c => c.ParameterCode == "CHA1"))
+            if (controls.Values.Any(c => c.ParameterCode == SwitchingFieldCode))
             {
                 this.PushSwitchingAccess(panelId);
                 this.PushActiveSet(panelId);
@@ -119,7 +123,7 @@ namespace ATV71SketchviewTechno
             int slot = definition == null || !definition.Address.HasValue ? 0 : this.FindSlot(definition.Address.Value);
             if (slot > 0)
             {
-                code = string.Format(CultureInfo.InvariantCulture, "S{0}{1:D2}", (int)set + 1, slot);
+                code = SetCode((int)set + 1, slot);
             }
         }
 
@@ -168,6 +172,14 @@ namespace ATV71SketchviewTechno
         }
 
         /// <summary>
+        /// Code of the parameter that stores slot KK in set N: S101 to S315.
+        /// </summary>
+        private static string SetCode(int set, int slot)
+        {
+            return string.Format(CultureInfo.InvariantCulture, "S{0}{1:D2}", set, slot);
+        }
+
+        /// <summary>
         /// Marks the three set parameters of a slot ("ADKK") to take the value of the parameter the user assigns to
         /// it, or unmarks them.
         /// </summary>
@@ -183,7 +195,7 @@ namespace ATV71SketchviewTechno
             {
                 for (int set = 1; set <= 3; set++)
                 {
-                    string setCode = string.Format(CultureInfo.InvariantCulture, "S{0}{1:D2}", set, slot);
+                    string setCode = SetCode(set, slot);
                     if (assigned)
                     {
                         this.setValuesToInitialize.Add(setCode);
@@ -233,16 +245,7 @@ namespace ATV71SketchviewTechno
             }
 
             this.ChangeSwitchingFields(panelId, fields => fields[field.Id] = field);
-            return new SketchviewControlInfo
-            {
-                Id = field.Id,
-                ParameterCode = field.ParameterCode,
-                ValueControlType = field.ValueControlType,
-                LongLabel = field.LongLabel,
-                EnumItems = definition.GetItemTexts(),
-                Value = definition.ToDisplay(this.kernel.Drive.Read(storage)),
-                ValueControlEnabled = !definition.ReadOnly
-            };
+            return this.CurrentValue(field);
         }
 
         /// <summary>
@@ -282,35 +285,11 @@ namespace ATV71SketchviewTechno
         {
             if (code == "CHA1" || code == "CHA2")
             {
-                this.PushSwitchingState(false);
+                this.PanelsWith(SwitchingFieldCode).ForEach(this.PushActiveSet);
             }
             else if (code.StartsWith("AD", StringComparison.Ordinal) && code.Length == 4)
             {
-                this.PushSwitchingState(true);
-            }
-        }
-
-        /// <summary>
-        /// Pushes to every switching page the active set, or the access of the switched parameters.
-        /// </summary>
-        private void PushSwitchingState(bool access)
-        {
-            List<string> panelIds;
-            lock (this.panels)
-            {
-                panelIds = this.panels.Where(p => p.Value.Values.Any(c => c.ParameterCode == "CHA1")).Select(p => p.Key).ToList();
-            }
-
-            foreach (string panelId in panelIds)
-            {
-                if (access)
-                {
-                    this.PushSwitchingAccess(panelId);
-                }
-                else
-                {
-                    this.PushActiveSet(panelId);
-                }
+                this.PanelsWith(SwitchingFieldCode).ForEach(this.PushSwitchingAccess);
             }
         }
 
@@ -319,8 +298,7 @@ namespace ATV71SketchviewTechno
         /// </summary>
         private void PushActiveSet(string panelId)
         {
-            ParameterSet active = (ParameterSet)(this.kernel.Drive.ActiveParameterSet - 1);
-            this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = "HighlightActiveParameterSet", Value = active } });
+            this.PushRaw(panelId, "HighlightActiveParameterSet", (ParameterSet)(this.kernel.Drive.ActiveParameterSet - 1));
         }
 
         /// <summary>
@@ -339,7 +317,7 @@ namespace ATV71SketchviewTechno
                         ParameterCode = assigned.Code,
                         ValueControlEnabled = !assigned.ReadOnly
                     };
-                    this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = "SetControlValue", Value = access } });
+                    this.PushRaw(panelId, "SetControlValue", access);
                 }
             }
         }

@@ -293,13 +293,26 @@ namespace ATV71SketchviewTechno
         /// </summary>
         private void PushControl(string panelId, SketchviewControlInfo control)
         {
+            SketchviewControlInfo value = this.CurrentValue(control);
+            if (value != null)
+            {
+                this.PushRaw(panelId, "SetControlValue", value);
+            }
+        }
+
+        /// <summary>
+        /// A fresh control info of a registered field with its parameter's items, display value and access; null when
+        /// the table has no such parameter.
+        /// </summary>
+        private SketchviewControlInfo CurrentValue(SketchviewControlInfo control)
+        {
             ParameterDefinition definition = this.table.Find(control.ParameterCode);
             if (definition == null)
             {
-                return;
+                return null;
             }
 
-            SketchviewControlInfo value = new SketchviewControlInfo
+            return new SketchviewControlInfo
             {
                 Id = control.Id,
                 ParameterCode = control.ParameterCode,
@@ -309,7 +322,25 @@ namespace ATV71SketchviewTechno
                 Value = definition.ToDisplay(this.kernel.Drive.Read(this.StorageCode(control))),
                 ValueControlEnabled = !definition.ReadOnly
             };
-            this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = "SetControlValue", Value = value } });
+        }
+
+        /// <summary>
+        /// Pushes an event with a raw value.
+        /// </summary>
+        private void PushRaw(string panelId, string infoId, object value)
+        {
+            this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = infoId, Value = value } });
+        }
+
+        /// <summary>
+        /// Panels that registered a field linked to a code.
+        /// </summary>
+        private List<string> PanelsWith(string code)
+        {
+            lock (this.panels)
+            {
+                return this.panels.Where(p => p.Value.Values.Any(c => c.ParameterCode == code)).Select(p => p.Key).ToList();
+            }
         }
 
         #endregion
