@@ -101,9 +101,7 @@ namespace ATV71SketchviewHMI.Tests
             {
                 Wizard wizard = HostRunner.StartWizard(window, "btnPID");
                 WizardPage page = HostRunner.SelectInTree(wizard, "Page2");
-                ComboBox combo = (ComboBox)HostRunner.FocusEditor(page, "ai1aSketchviewUserControl");
-                combo.SelectedIndex = combo.Items.IndexOf("No");
-                typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { System.EventArgs.Empty });
+                HostRunner.Choose(page, "ai1aSketchviewUserControl", "No");
                 Assert.Equal("NO", window.Drive.Read("AI1A"));
             });
         }

@@ -19,13 +19,6 @@ namespace ATV71SketchviewHMI.Tests
             return wizard;
         }
 
-        private static void TypeAndReturn(Control page, string fieldName, string text)
-        {
-            Control editor = HostRunner.FocusEditor(page, fieldName);
-            editor.Text = text;
-            HostRunner.Press(editor, Keys.Return);
-        }
-
         [Fact]
         public void EncoderPageFollowsMotorDataOnlyInClosedLoop()
         {
@@ -46,7 +39,7 @@ namespace ATV71SketchviewHMI.Tests
             HostRunner.Run(window =>
             {
                 WizardPage page = HostRunner.SelectInTree(OpenHoisting(window, "btnOpenLoop"), "Page6");
-                TypeAndReturn(page, "ithSketchviewUserControl", "8");
+                HostRunner.TypeAndReturn(page, "ithSketchviewUserControl", "8");
                 Assert.Equal(8.0, window.Drive.ReadNumber("ITH"));
             });
         }
@@ -113,22 +106,17 @@ namespace ATV71SketchviewHMI.Tests
             HostRunner.Run(window =>
             {
                 Wizard wizard = OpenHoisting(window, "btnOpenLoop");
-                TypeAndReturn(HostRunner.SelectInTree(wizard, "Page5"), "accSketchviewUserControl", "5.5");
+                HostRunner.TypeAndReturn(HostRunner.SelectInTree(wizard, "Page5"), "accSketchviewUserControl", "5.5");
                 WizardPage summary = HostRunner.SelectInTree(wizard, "Page12");
                 GroupBox[] groups = HostRunner.Find<FlowLayoutPanel>(summary, "flowLayoutPanel").Controls.OfType<GroupBox>().ToArray();
                 GroupBox ramps = Assert.Single(groups);
                 Assert.Equal(HostRunner.Find<GroupBox>(wizard.Pages[5], "grpAccelDecel").Text, ramps.Text);
-                Assert.Contains(AllControls(ramps).OfType<Label>(), label => label.Text.Contains("[ACC]"));
+                Assert.Contains(HostRunner.AllControls(ramps).OfType<Label>(), label => label.Text.Contains("[ACC]"));
                 bool finished = false;
                 wizard.WizardFinish += (sender, e) => finished = true;
                 HostRunner.Find<Button>(wizard, "btnOK").PerformClick();
                 Assert.True(finished);
             });
-        }
-
-        private static System.Collections.Generic.IEnumerable<Control> AllControls(Control root)
-        {
-            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
     }
 }

@@ -122,6 +122,27 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
+        /// Chooses a list item in a page field as the user does.
+        /// </summary>
+        public static void Choose(Control page, string fieldName, string item)
+        {
+            ComboBox combo = (ComboBox)FocusEditor(page, fieldName);
+            combo.SelectedIndex = combo.Items.IndexOf(item);
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>
+        /// Types a text in a page field and presses Return.
+        /// </summary>
+        public static void TypeAndReturn(Control page, string fieldName, string text)
+        {
+            Control editor = FocusEditor(page, fieldName);
+            editor.Text = text;
+            Press(editor, Keys.Return);
+        }
+
+        /// <summary>
         /// Presses a key in a control, as the keyboard does.
         /// </summary>
         public static void Press(Control control, Keys key)
@@ -142,6 +163,14 @@ namespace ATV71SketchviewHMI.Tests
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>
+        /// Every control below a root, depth first.
+        /// </summary>
+        public static System.Collections.Generic.IEnumerable<Control> AllControls(Control root)
+        {
+            return root.Controls.Cast<Control>().SelectMany(c => new[] { c }.Concat(AllControls(c)));
         }
 
         /// <summary>

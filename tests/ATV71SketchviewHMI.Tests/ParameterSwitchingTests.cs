@@ -28,17 +28,6 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
-        /// Chooses a list item in a field as the user does.
-        /// </summary>
-        private static void Choose(Control page, string fieldName, string item)
-        {
-            ComboBox combo = (ComboBox)HostRunner.FocusEditor(page, fieldName);
-            combo.SelectedIndex = combo.Items.IndexOf(item);
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance).Invoke(combo, new object[] { System.EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        /// <summary>
         /// Opens the selection dialog of a slot, searches a text in it and clicks a button.
         /// </summary>
         private static void Assign(Control page, string slotName, string search, string buttonName, System.Action<Form> inspect = null)
@@ -72,14 +61,14 @@ namespace ATV71SketchviewHMI.Tests
                 Assert.False(HostRunner.Find<Control>(page, "ftdSketchviewUserControl1").Visible);
                 Assert.False(HostRunner.Find<AssignableParameterControl>(page, "param1Control").Enabled);
                 Assert.False(HostRunner.Find<Control>(page, AccSet1).Enabled);
-                Choose(page, "cha1SketchviewUserControl", "Freq. threshold reached");
+                HostRunner.Choose(page, "cha1SketchviewUserControl", "Freq. threshold reached");
                 Assert.Equal("FTA", window.Drive.Read("CHA1"));
                 Assert.True(HostRunner.Find<Control>(page, "ftdSketchviewUserControl1").Visible);
                 Assert.False(HostRunner.Find<Control>(page, "f2dSketchviewUserControl1").Visible);
                 Assert.True(HostRunner.Find<AssignableParameterControl>(page, "param1Control").Enabled);
                 Assert.True(HostRunner.Find<Control>(page, "accSketchviewUserControl_SwitchingParameter_Set2").Enabled);
                 Assert.False(HostRunner.Find<Control>(page, "accSketchviewUserControl_SwitchingParameter_Set3").Enabled);
-                Choose(page, "cha2SketchviewUserControl", "Freq. threshold 2 reached");
+                HostRunner.Choose(page, "cha2SketchviewUserControl", "Freq. threshold 2 reached");
                 Assert.True(HostRunner.Find<Control>(page, "f2dSketchviewUserControl2").Visible);
                 Assert.True(HostRunner.Find<Control>(page, "accSketchviewUserControl_SwitchingParameter_Set3").Enabled);
             });
@@ -157,7 +146,7 @@ namespace ATV71SketchviewHMI.Tests
                 window.Drive.SetLogicInput("LI4", true);
                 Application.DoEvents();
                 Assert.Equal(3, HostRunner.Find<CurvedPanel>(page, "pnlParameterSet3").BorderWidth);
-                Choose(page, "cha2SketchviewUserControl", "No");
+                HostRunner.Choose(page, "cha2SketchviewUserControl", "No");
                 Assert.Equal(3, HostRunner.Find<CurvedPanel>(page, "pnlParameterSet2").BorderWidth);
             });
         }
