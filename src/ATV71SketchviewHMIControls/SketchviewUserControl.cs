@@ -41,6 +41,16 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         private string validatedText = string.Empty;
 
+        /// <summary>
+        /// Text shown when the editor was entered: shown again when the editor is left unchanged.
+        /// </summary>
+        private string displayText;
+
+        /// <summary>
+        /// Text set by the GotFocus handlers (the edit-mode form).
+        /// </summary>
+        private string editModeText;
+
         private ValueControlType valueControlType = ValueControlType.Numeric;
         private bool valueControlEnabled = true;
         private float labelWidth;
@@ -89,7 +99,8 @@ namespace ATV71SketchviewHMIControls
 
         /// <summary>
         /// Raised when a value is committed: KeyEventArgs with Return (forced write) or Escape (restore), or plain
-        /// EventArgs when a changed value is committed by leaving the editor or choosing a list item.
+        /// EventArgs when a changed or stepped value is committed by leaving the editor for a control that causes
+        /// validation, or by choosing a list item.
         /// </summary>
         public new event EventHandler<System.EventArgs> Validated;
 
@@ -307,8 +318,13 @@ namespace ATV71SketchviewHMIControls
 
             this.editor.Name = "valueEditor";
             this.editor.Enter += this.OnEditorEnter;
-            this.editor.GotFocus += (sender, e) => this.Raise(this.GotFocus, System.EventArgs.Empty);
+            this.editor.GotFocus += (sender, e) =>
+            {
+                this.Raise(this.GotFocus, System.EventArgs.Empty);
+                this.editModeText = this.text;
+            };
             this.editor.Leave += this.OnEditorLeave;
+            this.editor.Validated += this.OnEditorValidated;
             this.editor.KeyDown += this.OnEditorKeyDown;
             this.editor.TextChanged += this.OnEditorTextChanged;
             this.Controls.Add(this.editor);
@@ -367,6 +383,7 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         private void OnEditorEnter(object sender, System.EventArgs e)
         {
+            this.displayText = this.text;
             CancelEventArgs args = new CancelEventArgs();
             this.Raise(this.Enter, args);
             this.editBlocked = args.Cancel;
@@ -378,7 +395,7 @@ namespace ATV71SketchviewHMIControls
         }
 
         /// <summary>
-        /// Commits a changed value when the editor is left.
+        /// Unblocks a blocked editor, or shows the display value again when the editor is left unchanged.
         /// </summary>
         private void OnEditorLeave(object sender, System.EventArgs e)
         {
@@ -393,7 +410,18 @@ namespace ATV71SketchviewHMIControls
 
                 this.ShowText(this.text);
             }
-            else if (this.controlNotValidated)
+            else if (!this.controlNotValidated && this.displayText != null && this.text == this.editModeText)
+            {
+                this.Value = this.displayText;
+            }
+        }
+
+        /// <summary>
+        /// Commits a changed value when the editor is validated (focus left to a control that causes validation).
+        /// </summary>
+        private void OnEditorValidated(object sender, System.EventArgs e)
+        {
+            if (this.controlNotValidated)
             {
                 this.Commit(System.EventArgs.Empty);
             }
@@ -426,7 +454,10 @@ namespace ATV71SketchviewHMIControls
                     if (this.editor is TextBox && this.valueControlType == ValueControlType.Numeric)
                     {
                         e.Handled = true;
+                        string validated = this.validatedText;
                         this.Raise(e.KeyCode == Keys.Up ? this.NumericIncremented : this.NumericDecremented, new EventArgs<string>(this.text));
+                        this.validatedText = validated;
+                        this.SetNotValidated(this.text != validated);
                     }
 
                     break;

@@ -8,6 +8,7 @@ namespace HMIDeviceLibrary.Wizard
     using System.ComponentModel;
     using System.Drawing;
     using System.Linq;
+    using System.Reflection;
     using System.Windows.Forms;
     using KernelInterfaces;
 
@@ -315,6 +316,22 @@ namespace HMIDeviceLibrary.Wizard
         }
 
         /// <summary>
+        /// Ends the wizard without validating the field that the focus left for Cancel. Mono keeps that field in its
+        /// form's pending validation and fails when a panel removes it later, so the pending validation is dropped.
+        /// </summary>
+        private void Cancel()
+        {
+            FieldInfo pending = typeof(ContainerControl).GetField("pending_validation_chain", BindingFlags.NonPublic | BindingFlags.Instance);
+            Form form = this.FindForm();
+            if (pending != null && form != null)
+            {
+                pending.SetValue(form, null);
+            }
+
+            this.RaiseWizardFinish(new CancelEventArgs());
+        }
+
+        /// <summary>
         /// Lays the frame out.
         /// </summary>
         private void BuildFrame()
@@ -351,7 +368,10 @@ namespace HMIDeviceLibrary.Wizard
             this.progressLabel.Name = "progressLabel";
             this.progressLabel.SetBounds(154, 12, 150, 20);
             FlowLayoutPanel buttons = new FlowLayoutPanel { Dock = DockStyle.Right, Width = 340, FlowDirection = FlowDirection.RightToLeft, Padding = new Padding(4) };
-            this.InitButton(this.btnCancel, "btnCancel", "Cancel", (sender, e) => this.RaiseWizardFinish(new CancelEventArgs()));
+            this.InitButton(this.btnCancel, "btnCancel", "Cancel", (sender, e) => this.Cancel());
+
+            // Cancel does not commit a field's unvalidated text; Mono asks it of the button's containers too.
+            this.btnCancel.CausesValidation = buttons.CausesValidation = footer.CausesValidation = false;
             this.InitButton(this.btnOK, "btnOK", "OK", (sender, e) => this.ActivePage.OnWizardOk(new CancelEventArgs()));
             this.InitButton(this.btnNext, "btnNext", "Next >", (sender, e) => this.Navigate(true));
             this.InitButton(this.btnBack, "btnBack", "< Back", (sender, e) => this.Navigate(false));

@@ -95,6 +95,40 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         [Fact]
+        public void LeavingAFieldWritesASteppedValueAndShowsAnUnchangedOneWithItsUnit()
+        {
+            HostRunner.Run(window =>
+            {
+                Control page = OpenSpeedsPage(window);
+                Control editor = HostRunner.FocusEditor(page, "accSketchviewUserControl");
+                HostRunner.Press(editor, Keys.Up);
+                HostRunner.Press(editor, Keys.Up);
+                HostRunner.FocusEditor(page, "decSketchviewUserControl");
+                Assert.Equal(3.2, window.Drive.ReadNumber("ACC"));
+                Assert.Equal(Number(3.2, "s"), HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl").Value);
+                editor.Focus();
+                Application.DoEvents();
+                Assert.Equal(Number(3.0, "s"), HostRunner.Find<SketchviewUserControl>(page, "decSketchviewUserControl").Value);
+            });
+        }
+
+        [Fact]
+        public void CancelEndsTheWizardWithoutWritingATextTypedWithoutReturn()
+        {
+            HostRunner.Run(window =>
+            {
+                Wizard wizard = HostRunner.StartWizard(window, "btnBrakingControl");
+                HostRunner.FocusEditor(wizard.ActivePage, "betSketchviewUserControl").Text = 2.2.ToString(CultureInfo.CurrentCulture);
+                Button cancel = HostRunner.Find<Button>(wizard, "btnCancel");
+                cancel.Focus();
+                Application.DoEvents();
+                cancel.PerformClick();
+                HostRunner.FocusEditor(HostRunner.StartWizard(window, "btnBrakingControl").ActivePage, "bciSketchviewUserControl");
+                Assert.Equal(0.5, window.Drive.ReadNumber("BET"));
+            });
+        }
+
+        [Fact]
         public void ChoosingAListItemStoresItsCode()
         {
             HostRunner.Run(window =>
