@@ -86,10 +86,9 @@ namespace ATV71SketchviewHMI.BrakingControl
                 {
                     // Parse BRH value
                     int brhValue = 0;
-                    // This parses the control's stored Value, not controlInfo.Value. If parsing
-                    // fails the radio checks stay as they are, but the enabled states below are
-                    // still applied.
-                    if (int.TryParse(brhSketchviewUserControl.Value.ToString(),
+                    // If parsing fails the radio checks stay as they are, but the enabled states
+                    // below are still applied.
+                    if (int.TryParse(controlInfo.Value.ToString(),
                                      NumberStyles.Integer,
                                      CultureInfo.CurrentCulture,
                                      out brhValue))
@@ -189,6 +188,7 @@ namespace ATV71SketchviewHMI.BrakingControl
 
             // need this updated as well.
             brtSketchviewUserControl.Value = radioHydraulic.Checked ? ATV71SketchviewHMI.Properties.Resources.BRT_HydraulicValue : ATV71SketchviewHMI.Properties.Resources.BRT_ElectricalValue;
+            this.OnSketchviewControl_Validated(brtSketchviewUserControl, null);
         }
 
         /// <summary>

@@ -333,10 +333,11 @@ namespace ATV71SketchviewHMI.Hoisting
                 PopulateSketchViewControlsList(this.Controls);
             }
 
-            // Runs on every context change. All six value controls share the motor plate group's
+            // Runs on every context change. All seven value controls share the motor plate group's
             // caption as GroupName, including the encoder control, which sits in grpEncoder.
             string grpName = grpMotorPlate.Text;
             bfrSketchviewUserControl.GroupName = grpName;
+            nprSketchviewUserControl.GroupName = grpName;
             frsSketchviewUserControl.GroupName = grpName;
             ncrSketchviewUserControl.GroupName = grpName;
             nspSketchviewUserControl.GroupName = grpName;

@@ -90,12 +90,12 @@ namespace ATV71SketchviewHMI.Hoisting
                 }
                 else if (string.Equals(controlInfo.Id, brhSketchviewUserControl.Name, StringComparison.Ordinal))
                 {
-                    if ((brhSketchviewUserControl.Value != null))
+                    if ((controlInfo.Value != null))
                     {
                         int brakeValue;
                         // If the value does not parse as an integer, such as the designer's
                         // initial empty string, the radios are left as they are.
-                        if (int.TryParse(brhSketchviewUserControl.Value.ToString(), NumberStyles.Integer,
+                        if (int.TryParse(controlInfo.Value.ToString(), NumberStyles.Integer,
                             CultureInfo.CurrentCulture, out brakeValue))
                         {
                             // Only bit 0 of BRH drives the Yes/No radios and higher bits are
@@ -176,6 +176,7 @@ namespace ATV71SketchviewHMI.Hoisting
             brtSketchviewUserControl.Value = radioHydraulic.Checked
                 ? Resources.BRT_HydraulicValue
                 : Resources.BRT_ElectricalValue;
+            OnSketchviewControl_Validated(brtSketchviewUserControl, null);
         }
 
         private void OnRadioBRH0CheckedChanged(object sender, EventArgs e)

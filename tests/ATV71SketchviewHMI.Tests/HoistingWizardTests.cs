@@ -52,7 +52,7 @@ namespace ATV71SketchviewHMI.Tests
                 WizardPage page = HostRunner.SelectInTree(OpenHoisting(window, "btnOpenLoop"), "Page8");
                 HostRunner.Find<RadioButton>(page, "radioHydraulic").Checked = true;
                 Application.DoEvents();
-                Assert.Equal("1.00", HostRunner.Find<SketchviewUserControl>(page, "brtSketchviewUserControl").Value);
+                Assert.Equal(1.0, window.Drive.ReadNumber("BRT"));
                 HostRunner.Find<RadioButton>(page, "radBrhYes").Checked = true;
                 Application.DoEvents();
                 Assert.Equal(1.0, window.Drive.ReadNumber("BRH") % 2);
@@ -106,12 +106,17 @@ namespace ATV71SketchviewHMI.Tests
             HostRunner.Run(window =>
             {
                 Wizard wizard = OpenHoisting(window, "btnOpenLoop");
+                HostRunner.TypeAndReturn(HostRunner.SelectInTree(wizard, "Page4"), "nprSketchviewUserControl", "5.5");
                 HostRunner.TypeAndReturn(HostRunner.SelectInTree(wizard, "Page5"), "accSketchviewUserControl", "5.5");
                 WizardPage summary = HostRunner.SelectInTree(wizard, "Page12");
                 GroupBox[] groups = HostRunner.Find<FlowLayoutPanel>(summary, "flowLayoutPanel").Controls.OfType<GroupBox>().ToArray();
-                GroupBox ramps = Assert.Single(groups);
-                Assert.Equal(HostRunner.Find<GroupBox>(wizard.Pages[5], "grpAccelDecel").Text, ramps.Text);
-                Assert.Contains(HostRunner.AllControls(ramps).OfType<Label>(), label => label.Text.Contains("[ACC]"));
+                Assert.Equal(2, groups.Length);
+                string[,] listed = { { "grpMotorPlate", "[NPR]" }, { "grpAccelDecel", "[ACC]" } };
+                for (int i = 0; i < 2; i++)
+                {
+                    string groupName = HostRunner.Find<GroupBox>(wizard.Pages[3 + (2 * i)], listed[i, 0]).Text;
+                    Assert.Contains(HostRunner.AllControls(groups.Single(g => g.Text == groupName)).OfType<Label>(), label => label.Text.Contains(listed[i, 1]));
+                }
                 bool finished = false;
                 wizard.WizardFinish += (sender, e) => finished = true;
                 HostRunner.Find<Button>(wizard, "btnOK").PerformClick();

@@ -97,10 +97,13 @@ namespace ATV71SketchviewHMI.Tests
                 Wizard wizard = HostRunner.StartWizard(window, "btnBrakingControl");
                 HostRunner.Find<RadioButton>(wizard.ActivePage, "radioHydraulic").Checked = true;
                 Application.DoEvents();
-                Assert.Equal("1.00", HostRunner.Find<SketchviewUserControl>(wizard.ActivePage, "brtSketchviewUserControl").Value);
+                Assert.Equal(1.0, window.Drive.ReadNumber("BRT"));
                 HostRunner.Find<RadioButton>(wizard.ActivePage, "radBrhYes").Checked = true;
                 Application.DoEvents();
                 Assert.Equal("7", window.Drive.Read("BRH"));
+                window.Drive.Write("BRH", "6");
+                Application.DoEvents();
+                Assert.True(HostRunner.Find<RadioButton>(wizard.ActivePage, "radBrhNo").Checked);
                 HostRunner.Find<RadioButton>(wizard.ActivePage, "radBrhNo").Checked = true;
                 Application.DoEvents();
                 Assert.Equal("6", window.Drive.Read("BRH"));
