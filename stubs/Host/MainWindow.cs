@@ -1,6 +1,7 @@
 // Stand-in for the host program: a main window that creates the drive, the host's kernel (its functions manager
 // and the connection to the drive), the plug-in's back-end named in its panel description, and the plug-in's home
-// screen, which fills the window.
+// screen, which fills the window. Its "Drive" menu stands in for the drive's own terminal, where the motor is run and
+// stopped and the logic inputs are switched outside the plug-in.
 namespace Host
 {
     using System;
@@ -52,6 +53,7 @@ namespace Host
             this.Text = "ATV71 Sketchview";
             this.ClientSize = new Size(1000, 720);
             this.Controls.Add(this.HomeScreen);
+            this.Menu = this.CreateDriveMenu();
         }
 
         /// <summary>
@@ -77,6 +79,29 @@ namespace Host
         {
             Application.EnableVisualStyles();
             Application.Run(new MainWindow());
+        }
+
+        /// <summary>
+        /// Creates the "Drive" menu, standing in for the drive's own terminal: Run at the high speed HSP, Freewheel stop,
+        /// and the logic inputs LI1 to LI6.
+        /// </summary>
+        private MainMenu CreateDriveMenu()
+        {
+            MenuItem driveMenu = new MenuItem("Drive");
+            driveMenu.MenuItems.Add("Run", (sender, e) => this.Drive.RunMotor(this.Drive.ReadNumber("HSP")));
+            driveMenu.MenuItems.Add("Freewheel stop", (sender, e) => this.Drive.FreewheelStop());
+            for (int i = 1; i <= 6; i++)
+            {
+                MenuItem input = new MenuItem("LI" + i);
+                input.Click += (sender, e) =>
+                {
+                    input.Checked = !input.Checked;
+                    this.Drive.SetLogicInput(input.Text, input.Checked);
+                };
+                driveMenu.MenuItems.Add(input);
+            }
+
+            return new MainMenu(new[] { driveMenu });
         }
     }
 }
