@@ -35,10 +35,10 @@ namespace ATV71SketchviewTechno
         #region Fields
 
         /// <summary>
-        /// Set parameters (SNKK) of slots the user has just assigned: they take the value of the assigned parameter
-        /// when their field is added.
+        /// Set parameters (SNKK) of slots the user has just assigned, with the address the slot held before: they take
+        /// the value of the assigned parameter when their field is added, unless the slot already held it.
         /// </summary>
-        private readonly HashSet<string> setValuesToInitialize = new HashSet<string>(StringComparer.Ordinal);
+        private readonly Dictionary<string, double> setValuesToInitialize = new Dictionary<string, double>(StringComparer.Ordinal);
 
         #endregion
 
@@ -181,7 +181,7 @@ namespace ATV71SketchviewTechno
 
         /// <summary>
         /// Marks the three set parameters of a slot ("ADKK") to take the value of the parameter the user assigns to
-        /// it, or unmarks them.
+        /// it when the slot did not hold it, or unmarks them.
         /// </summary>
         private void MarkSetValuesToInitialize(string slotCode, bool assigned)
         {
@@ -191,6 +191,7 @@ namespace ATV71SketchviewTechno
                 return;
             }
 
+            double previousAddress = this.kernel.Drive.ReadNumber(SlotCode(slot));
             lock (this.setValuesToInitialize)
             {
                 for (int set = 1; set <= 3; set++)
@@ -198,7 +199,7 @@ namespace ATV71SketchviewTechno
                     string setCode = SetCode(set, slot);
                     if (assigned)
                     {
-                        this.setValuesToInitialize.Add(setCode);
+                        this.setValuesToInitialize[setCode] = previousAddress;
                     }
                     else
                     {
@@ -236,7 +237,9 @@ namespace ATV71SketchviewTechno
             bool initialize;
             lock (this.setValuesToInitialize)
             {
-                initialize = this.setValuesToInitialize.Remove(storage);
+                double previousAddress;
+                initialize = this.setValuesToInitialize.TryGetValue(storage, out previousAddress) && previousAddress != definition.Address.Value;
+                this.setValuesToInitialize.Remove(storage);
             }
 
             if (initialize)

@@ -117,6 +117,11 @@ namespace Syncfusion.Windows.Forms.Tools
         private TreeNodeAdv activeNode;
 
         /// <summary>
+        /// True while the tree gets the focus with no node selected.
+        /// </summary>
+        private bool focusingUnselected;
+
+        /// <summary>
         /// Creates the tree view with its help text and tool tip controls.
         /// </summary>
         public TreeViewAdv()
@@ -205,10 +210,27 @@ namespace Syncfusion.Windows.Forms.Tools
         }
 
         /// <summary>
+        /// Gets the focus without selecting a node: the WinForms tree selects its first node when it gets the focus with
+        /// none selected, the vendor tree selects only what the user selects.
+        /// </summary>
+        protected override void OnGotFocus(EventArgs e)
+        {
+            this.focusingUnselected = this.SelectedNode == null;
+            base.OnGotFocus(e);
+            this.focusingUnselected = false;
+        }
+
+        /// <summary>
         /// Asks BeforeSelect whether the node may be selected.
         /// </summary>
         protected override void OnBeforeSelect(TreeViewCancelEventArgs e)
         {
+            if (this.focusingUnselected)
+            {
+                e.Cancel = true;
+                return;
+            }
+
             base.OnBeforeSelect(e);
             TreeViewAdvCancelableSelectionEventArgs args = new TreeViewAdvCancelableSelectionEventArgs(new List<TreeNodeAdv> { (TreeNodeAdv)e.Node });
             TreeNodeAdvBeforeSelectEventHandler handler = this.BeforeSelect;

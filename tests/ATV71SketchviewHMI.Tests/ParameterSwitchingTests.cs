@@ -95,6 +95,27 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         [Fact]
+        public void SelectWithNothingChosenKeepsTheSlotsSetValues()
+        {
+            HostRunner.Run(window =>
+            {
+                window.Drive.Write("CHA1", "FTA");
+                window.Drive.WriteNumber("AD01", 9001);
+                window.Drive.WriteNumber("S101", 5.5);
+                window.Drive.WriteNumber("S201", 7.5);
+                WizardPage page = Open(window);
+                HostRunner.Answer(DialogName, "btnSelect");
+                HostRunner.Find<Button>(HostRunner.Find<AssignableParameterControl>(page, "param1Control"), "btnAssign").PerformClick();
+                Application.DoEvents();
+                HostRunner.Find<Button>(window.HomeScreen, "btnOK").PerformClick();
+                Assert.Equal(Seconds(5.5), HostRunner.Find<SketchviewUserControl>(Open(window), AccSet1).Value);
+                Assert.Equal(5.5, window.Drive.ReadNumber("S101"));
+                Assert.Equal(7.5, window.Drive.ReadNumber("S201"));
+                Assert.Equal(9001, window.Drive.ReadNumber("AD01"));
+            });
+        }
+
+        [Fact]
         public void AParameterInUseCannotBeChosenForAnotherSlot()
         {
             HostRunner.Run(window =>
