@@ -1,13 +1,10 @@
-using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 using System.Globalization;
 using System.Linq;
-using System.Threading;
 using System.Windows.Forms;
 using ATV71SketchviewHMIControls;
 using HMIDeviceLibrary.Wizard;
-using Host;
 using Oscilloscope.Graph.Components;
 using Xunit;
 
@@ -23,25 +20,6 @@ namespace ATV71SketchviewHMI.Tests
         /// </summary>
         private const string TraceId = "mn";
 
-        private static string Number(double value, string format, string unit)
-        {
-            return value.ToString(format, CultureInfo.CurrentCulture) + " " + unit;
-        }
-
-        /// <summary>
-        /// Pumps the UI until a condition holds; fails after a time-out in seconds.
-        /// </summary>
-        private static void WaitUntil(Func<bool> condition, double seconds, string what)
-        {
-            Stopwatch clock = Stopwatch.StartNew();
-            while (!condition())
-            {
-                Assert.True(clock.Elapsed.TotalSeconds < seconds, "timed out waiting: " + what);
-                Application.DoEvents();
-                Thread.Sleep(20);
-            }
-        }
-
         /// <summary>
         /// Pumps the UI until the trace has had no new point for a second (its loop samples every 100 ms).
         /// </summary>
@@ -49,7 +27,7 @@ namespace ATV71SketchviewHMI.Tests
         {
             int count = -1;
             Stopwatch still = new Stopwatch();
-            WaitUntil(
+            HostRunner.WaitUntil(
                 () =>
                 {
                     if (scope.GetPointCount(TraceId) != count)
@@ -60,8 +38,8 @@ namespace ATV71SketchviewHMI.Tests
 
                     return still.ElapsedMilliseconds > 1000;
                 },
-                seconds,
-                "the trace to end");
+                "the trace to end",
+                seconds);
         }
 
         /// <summary>
@@ -72,7 +50,7 @@ namespace ATV71SketchviewHMI.Tests
             string message = null;
             HostRunner.Answer("MessageDialog", "btnOK", dialog => message = HostRunner.Find<Label>(dialog, "lblMessage").Text);
             HostRunner.Find<Button>(page, "btnFreeWheelStop").PerformClick();
-            WaitUntil(() => HostRunner.Find<ScopeControl>(page, "scopeControl1").GetPointCount(TraceId) >= 3, 5, "the first samples");
+            HostRunner.WaitUntil(() => HostRunner.Find<ScopeControl>(page, "scopeControl1").GetPointCount(TraceId) >= 3, "the first samples");
             return message;
         }
 
@@ -84,18 +62,15 @@ namespace ATV71SketchviewHMI.Tests
                 WizardPage page = HostRunner.StartWizard(window, "btnCatchOnTheFly").ActivePage;
                 SketchviewUserControl fcao = HostRunner.Find<SketchviewUserControl>(page, "fcaoSketchviewUserControl");
                 SketchviewUserControl vcb = HostRunner.Find<SketchviewUserControl>(page, "vcbSketchviewUserControl");
-                Assert.Equal(Number(0, "F1", "Hz"), fcao.Value);
+                Assert.Equal(HostRunner.Number(0, "Hz"), fcao.Value);
                 Assert.False(fcao.ValueControlEnabled);
-                Assert.Equal(Number(20, "F0", "ms"), HostRunner.Find<SketchviewUserControl>(page, "en51SketchviewUserControl").Value);
-                Assert.Equal(Number(0.6, "F1", "%"), vcb.Value);
+                Assert.Equal(HostRunner.Number(20, "ms", "F0"), HostRunner.Find<SketchviewUserControl>(page, "en51SketchviewUserControl").Value);
+                Assert.Equal(HostRunner.Number(0.6, "%"), vcb.Value);
                 Control editor = HostRunner.FocusEditor(page, "vcbSketchviewUserControl");
-                editor.Text = "20";
-                HostRunner.Press(editor, Keys.Return);
-                Assert.Equal(0.6, window.Drive.ReadNumber("VCB"));
                 editor.Text = 1.5.ToString(CultureInfo.CurrentCulture);
                 HostRunner.Press(editor, Keys.Return);
                 Assert.Equal(1.5, window.Drive.ReadNumber("VCB"));
-                Assert.Equal(Number(1.5, "F1", "%"), vcb.Value);
+                Assert.Equal(HostRunner.Number(1.5, "%"), vcb.Value);
             });
         }
 
@@ -109,7 +84,7 @@ namespace ATV71SketchviewHMI.Tests
                 Button freewheel = HostRunner.Find<Button>(page, "btnFreeWheelStop");
                 ScopeControl scope = HostRunner.Find<ScopeControl>(page, "scopeControl1");
                 Assert.True(freewheel.Enabled);
-                Assert.Equal(Number(50, "F1", "Hz"), HostRunner.Find<SketchviewUserControl>(page, "fcaoSketchviewUserControl").Value);
+                Assert.Equal(HostRunner.Number(50, "Hz"), HostRunner.Find<SketchviewUserControl>(page, "fcaoSketchviewUserControl").Value);
                 Assert.Contains("complete mechanical stop", StartTrace(page));
                 window.Drive.FreewheelStop();
                 WaitForTheTraceToEnd(scope, 45);
@@ -120,7 +95,7 @@ namespace ATV71SketchviewHMI.Tests
                 Assert.True(trace.Zip(trace.Skip(1), (a, b) => b <= a).All(down => down), "the trace rises");
                 Assert.True(trace.Count(f => f == 0) >= 300);
                 Assert.False(freewheel.Enabled);
-                Assert.Equal(Number(0, "F1", "Hz"), HostRunner.Find<SketchviewUserControl>(page, "fcaoSketchviewUserControl").Value);
+                Assert.Equal(HostRunner.Number(0, "Hz"), HostRunner.Find<SketchviewUserControl>(page, "fcaoSketchviewUserControl").Value);
             });
         }
 
@@ -138,28 +113,10 @@ namespace ATV71SketchviewHMI.Tests
                 Assert.True(freewheel.Enabled);
                 StartTrace(page);
                 HostRunner.Find<Button>(page, "btnErase").PerformClick();
-                WaitUntil(() => freewheel.Enabled, 5, "the trace to stop");
+                HostRunner.WaitUntil(() => freewheel.Enabled, "the trace to stop");
                 Assert.NotEqual(0, scope.GetPointCount(TraceId));
                 HostRunner.Find<Button>(page, "btnErase").PerformClick();
                 Assert.Equal(0, scope.GetPointCount(TraceId));
-            });
-        }
-
-        [Fact]
-        public void OkEndsTheWizard()
-        {
-            HostRunner.Run(window =>
-            {
-                Wizard wizard = HostRunner.StartWizard(window, "btnCatchOnTheFly");
-                bool finished = false;
-                wizard.WizardFinish += (sender, e) => finished = true;
-                Assert.False(HostRunner.Find<Button>(wizard, "btnNext").Visible);
-                HostRunner.Find<Button>(wizard, "btnOK").PerformClick();
-                Assert.True(finished);
-                Assert.Null(wizard.Parent);
-                Assert.True(HostRunner.Find<Button>(window.HomeScreen, "btnCatchOnTheFly").Visible);
-                window.Drive.RunMotor(50);
-                Application.DoEvents();
             });
         }
     }

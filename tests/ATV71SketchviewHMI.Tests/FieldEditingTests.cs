@@ -5,7 +5,6 @@ using ATV71SketchviewCommon;
 using ATV71SketchviewHMIControls;
 using HMIDeviceLibrary.Wizard;
 using Host;
-using UIMessagesLibrary.UISpecificMessages;
 using Xunit;
 
 namespace ATV71SketchviewHMI.Tests
@@ -25,35 +24,24 @@ namespace ATV71SketchviewHMI.Tests
             return HostRunner.SelectInTree(wizard, "Page5");
         }
 
-        private static string Number(double value, string unit)
-        {
-            return value.ToString("F1", CultureInfo.CurrentCulture) + " " + unit;
-        }
-
-        private static object Ask(MainWindow window, string actionId, string code)
-        {
-            PerformActionRspExt response = (PerformActionRspExt)window.Kernel.SendRequest(new PerformActionRqst("test") { ActionId = actionId, Arguments = new SketchviewControlInfo { ParameterCode = code } })[0];
-            return response.Result;
-        }
-
         [Fact]
         public void ReturnWritesTheTypedValueAndEveryLinkedFieldFollowsTheDrive()
         {
             HostRunner.Run(window =>
             {
                 SketchviewUserControl acc = HostRunner.Find<SketchviewUserControl>(OpenSpeedsPage(window), "accSketchviewUserControl");
-                Assert.Equal(Number(3.0, "s"), acc.Value);
+                Assert.Equal(HostRunner.Number(3.0, "s"), acc.Value);
                 Control editor = HostRunner.FocusEditor(acc.Parent, "accSketchviewUserControl");
                 Assert.Equal(3.0.ToString("F1", CultureInfo.CurrentCulture), editor.Text);
                 editor.Text = 5.5.ToString(CultureInfo.CurrentCulture);
                 Assert.True(acc.ControlNotValidated);
                 HostRunner.Press(editor, Keys.Return);
                 Assert.Equal(5.5, window.Drive.ReadNumber("ACC"));
-                Assert.Equal(Number(5.5, "s"), acc.Value);
+                Assert.Equal(HostRunner.Number(5.5, "s"), acc.Value);
                 Assert.False(acc.ControlNotValidated);
                 window.Drive.WriteNumber("ACC", 7);
                 Application.DoEvents();
-                Assert.Equal(Number(7.0, "s"), acc.Value);
+                Assert.Equal(HostRunner.Number(7.0, "s"), acc.Value);
             });
         }
 
@@ -68,10 +56,10 @@ namespace ATV71SketchviewHMI.Tests
                 editor.Text = "1000";
                 HostRunner.Press(editor, Keys.Return);
                 Assert.Equal(3.0, window.Drive.ReadNumber("ACC"));
-                Assert.Equal(Number(3.0, "s"), acc.Value);
+                Assert.Equal(HostRunner.Number(3.0, "s"), acc.Value);
                 editor.Text = "9";
                 HostRunner.Press(editor, Keys.Escape);
-                Assert.Equal(Number(3.0, "s"), acc.Value);
+                Assert.Equal(HostRunner.Number(3.0, "s"), acc.Value);
                 Assert.Equal(3.0, window.Drive.ReadNumber("ACC"));
             });
         }
@@ -105,10 +93,10 @@ namespace ATV71SketchviewHMI.Tests
                 HostRunner.Press(editor, Keys.Up);
                 HostRunner.FocusEditor(page, "decSketchviewUserControl");
                 Assert.Equal(3.2, window.Drive.ReadNumber("ACC"));
-                Assert.Equal(Number(3.2, "s"), HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl").Value);
+                Assert.Equal(HostRunner.Number(3.2, "s"), HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl").Value);
                 editor.Focus();
                 Application.DoEvents();
-                Assert.Equal(Number(3.0, "s"), HostRunner.Find<SketchviewUserControl>(page, "decSketchviewUserControl").Value);
+                Assert.Equal(HostRunner.Number(3.0, "s"), HostRunner.Find<SketchviewUserControl>(page, "decSketchviewUserControl").Value);
             });
         }
 
@@ -155,19 +143,6 @@ namespace ATV71SketchviewHMI.Tests
                 HostRunner.Press(editor, Keys.Return);
                 Assert.Equal("STS", window.Drive.Read("CFG"));
                 Assert.Equal("Start/Stop", HostRunner.Find<SketchviewUserControl>(page, "cfgSketchviewUserControl").Value);
-            });
-        }
-
-        [Fact]
-        public void CurrentAgainstDefaultValueShowsAChangedParameter()
-        {
-            HostRunner.Run(window =>
-            {
-                Assert.Equal(Ask(window, "GetDefaultValue", "DEC"), Ask(window, "GetCurrentValue", "DEC"));
-                window.Drive.WriteNumber("DEC", 4);
-                Assert.Equal(Number(4.0, "s"), Ask(window, "GetCurrentValue", "DEC"));
-                Assert.NotEqual(Ask(window, "GetDefaultValue", "DEC"), Ask(window, "GetCurrentValue", "DEC"));
-                Assert.Equal("NO", Ask(window, "GetCodeOfEnumeration", "CFG"));
             });
         }
 

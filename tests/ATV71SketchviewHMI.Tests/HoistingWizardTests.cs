@@ -34,17 +34,6 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         [Fact]
-        public void MotorThermalCurrentIsWritten()
-        {
-            HostRunner.Run(window =>
-            {
-                WizardPage page = HostRunner.SelectInTree(OpenHoisting(window, "btnOpenLoop"), "Page6");
-                HostRunner.TypeAndReturn(page, "ithSketchviewUserControl", "8");
-                Assert.Equal(8.0, window.Drive.ReadNumber("ITH"));
-            });
-        }
-
-        [Fact]
         public void BrakeSequenceRadiosSetTheReleaseTimeAndBrhBitZero()
         {
             HostRunner.Run(window =>

@@ -152,17 +152,25 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
-        /// Pumps the UI until a condition holds; fails after a time-out.
+        /// Pumps the UI until a condition holds; fails after a time-out in seconds.
         /// </summary>
-        public static void WaitUntil(Func<bool> condition, string what)
+        public static void WaitUntil(Func<bool> condition, string what, double seconds = 10)
         {
-            DateTime end = DateTime.Now.AddSeconds(10);
+            DateTime end = DateTime.Now.AddSeconds(seconds);
             while (!condition())
             {
                 Assert.True(DateTime.Now < end, "timed out waiting: " + what);
                 Application.DoEvents();
                 Thread.Sleep(20);
             }
+        }
+
+        /// <summary>
+        /// A number as a field shows it: in the current culture, with its unit.
+        /// </summary>
+        public static string Number(double value, string unit, string format = "F1")
+        {
+            return value.ToString(format, System.Globalization.CultureInfo.CurrentCulture) + " " + unit;
         }
 
         /// <summary>

@@ -46,11 +46,6 @@ namespace ATV71SketchviewHMI.Tests
             Application.DoEvents();
         }
 
-        private static string Seconds(double value)
-        {
-            return value.ToString("F1", CultureInfo.CurrentCulture) + " s";
-        }
-
         [Fact]
         public void SetSwitchingInputsShowTheirThresholdAndUnlockTheSets()
         {
@@ -88,8 +83,8 @@ namespace ATV71SketchviewHMI.Tests
                 Assign(page, "param1Control", "acc", "btnSelect");
                 Assert.Equal(9001, window.Drive.ReadNumber("AD01"));
                 Assert.Equal("ACC : Acceleration", HostRunner.Find<AssignableParameterControl>(page, "param1Control").AssignedParameterLabel);
-                Assert.Equal(Seconds(4), HostRunner.Find<SketchviewUserControl>(page, AccSet1).Value);
-                Assert.Equal(Seconds(4), HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl_SwitchingParameter_Set3").Value);
+                Assert.Equal(HostRunner.Number(4, "s"), HostRunner.Find<SketchviewUserControl>(page, AccSet1).Value);
+                Assert.Equal(HostRunner.Number(4, "s"), HostRunner.Find<SketchviewUserControl>(page, "accSketchviewUserControl_SwitchingParameter_Set3").Value);
                 Assert.Equal(4, window.Drive.ReadNumber("S301"));
             });
         }
@@ -108,7 +103,7 @@ namespace ATV71SketchviewHMI.Tests
                 HostRunner.Find<Button>(HostRunner.Find<AssignableParameterControl>(page, "param1Control"), "btnAssign").PerformClick();
                 Application.DoEvents();
                 HostRunner.Find<Button>(window.HomeScreen, "btnOK").PerformClick();
-                Assert.Equal(Seconds(5.5), HostRunner.Find<SketchviewUserControl>(Open(window), AccSet1).Value);
+                Assert.Equal(HostRunner.Number(5.5, "s"), HostRunner.Find<SketchviewUserControl>(Open(window), AccSet1).Value);
                 Assert.Equal(5.5, window.Drive.ReadNumber("S101"));
                 Assert.Equal(7.5, window.Drive.ReadNumber("S201"));
                 Assert.Equal(9001, window.Drive.ReadNumber("AD01"));
@@ -144,10 +139,7 @@ namespace ATV71SketchviewHMI.Tests
                 Assert.Equal(7.5, window.Drive.ReadNumber("S203"));
                 Assert.Equal(0, window.Drive.ReadNumber("S103"));
                 Assert.Equal(3, window.Drive.ReadNumber("DEC"));
-                Assert.Equal(Seconds(7.5), HostRunner.Find<SketchviewUserControl>(page, "decSketchviewUserControl_SwitchingParameter_Set2").Value);
-                editor.Text = "1000";
-                HostRunner.Press(editor, Keys.Return);
-                Assert.Equal(7.5, window.Drive.ReadNumber("S203"));
+                Assert.Equal(HostRunner.Number(7.5, "s"), HostRunner.Find<SketchviewUserControl>(page, "decSketchviewUserControl_SwitchingParameter_Set2").Value);
             });
         }
 

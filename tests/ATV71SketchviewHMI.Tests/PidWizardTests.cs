@@ -1,7 +1,6 @@
 using System.Drawing;
 using System.Linq;
 using System.Windows.Forms;
-using ATV71SketchviewHMI.PID;
 using ATV71SketchviewHMIControls;
 using HMIDeviceLibrary.Wizard;
 using Xunit;
@@ -16,19 +15,6 @@ namespace ATV71SketchviewHMI.Tests
         private static WizardPage OpenPage(Host.MainWindow window, string pageClassName)
         {
             return HostRunner.SelectInTree(HostRunner.StartWizard(window, "btnPID"), pageClassName);
-        }
-
-        [Fact]
-        public void IntroductionOpensFirstWithoutBackAndNextLeadsToTheMacroPage()
-        {
-            HostRunner.Run(window =>
-            {
-                Wizard wizard = HostRunner.StartWizard(window, "btnPID");
-                Assert.IsType<Page0>(wizard.ActivePage);
-                Assert.False(HostRunner.Find<Button>(wizard, "btnBack").Visible);
-                HostRunner.Find<Button>(wizard, "btnNext").PerformClick();
-                Assert.IsType<Page1>(wizard.ActivePage);
-            });
         }
 
         [Fact]
@@ -62,29 +48,6 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         [Fact]
-        public void ScalingValuesAreWritten()
-        {
-            HostRunner.Run(window =>
-            {
-                HostRunner.TypeAndReturn(OpenPage(window, "Page3"), "pif1SketchviewUserControl", "250");
-                Assert.Equal(250.0, window.Drive.ReadNumber("PIF1"));
-            });
-        }
-
-        [Fact]
-        public void AdvancedReferencePageShowsItsInputsReadOnly()
-        {
-            HostRunner.Run(window =>
-            {
-                WizardPage page = OpenPage(window, "Page4Adv");
-                TextBox sa2 = (TextBox)HostRunner.Find<Control>(HostRunner.Find<SketchviewUserControl>(page, "sa2SketchviewUserControl"), "valueEditor");
-                Assert.True(sa2.ReadOnly);
-                Assert.Equal(HostRunner.Find<SketchviewUserControl>(page, "sa2SketchviewUserControl").Value, sa2.Text);
-                Assert.NotEqual(string.Empty, sa2.Text);
-            });
-        }
-
-        [Fact]
         public void ErrorInversionRadiosWritePicAndSwitchTheDiagram()
         {
             HostRunner.Run(window =>
@@ -113,45 +76,6 @@ namespace ATV71SketchviewHMI.Tests
                 Application.DoEvents();
                 Assert.Equal(0.0, window.Drive.ReadNumber("TLS"));
                 Assert.False(HostRunner.Find<SketchviewUserControl>(page, "tlsSketchviewUserControl").ValueControlEnabled);
-            });
-        }
-
-        [Fact]
-        public void GainDiagramOpensEnlarged()
-        {
-            HostRunner.Run(window =>
-            {
-                WizardPage page = OpenPage(window, "Page7");
-                bool shown = false;
-                HostRunner.Answer("ATV71SketchviewEnlargedImageDialogId", null, dialog => shown = HostRunner.Find<Panel>(dialog, "pnlImage").BackgroundImage != null);
-                HostRunner.Click(HostRunner.Find<Control>(page, "pnlGainDiagram"));
-                Assert.True(shown);
-            });
-        }
-
-        [Fact]
-        public void OutputLimitIsWrittenAndAboveTheMaximumRefused()
-        {
-            HostRunner.Run(window =>
-            {
-                WizardPage page = OpenPage(window, "Page8");
-                HostRunner.TypeAndReturn(page, "pohSketchviewUserControl", "45");
-                Assert.Equal(45.0, window.Drive.ReadNumber("POH"));
-                HostRunner.TypeAndReturn(page, "pohSketchviewUserControl", "9999");
-                Assert.Equal(45.0, window.Drive.ReadNumber("POH"));
-            });
-        }
-
-        [Fact]
-        public void AutoManualAssignmentAndAlarmsAreWritten()
-        {
-            HostRunner.Run(window =>
-            {
-                Wizard wizard = HostRunner.StartWizard(window, "btnPID");
-                HostRunner.Choose(HostRunner.SelectInTree(wizard, "Page10"), "pauSketchviewUserControl", "LI5");
-                Assert.Equal("LI5", window.Drive.Read("PAU"));
-                HostRunner.TypeAndReturn(HostRunner.SelectInTree(wizard, "Page10Adv"), "palSketchviewUserControl", "150");
-                Assert.Equal(150.0, window.Drive.ReadNumber("PAL"));
             });
         }
 

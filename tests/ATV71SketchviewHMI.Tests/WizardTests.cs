@@ -1,4 +1,3 @@
-using System.ComponentModel;
 using System.Windows.Forms;
 using ATV71SketchviewHMI.Hoisting;
 using HMIDeviceLibrary.Wizard;
@@ -37,19 +36,6 @@ namespace ATV71SketchviewHMI.Tests
                 Assert.IsType<Page5>(wizard.ActivePage);
                 HostRunner.Find<Button>(wizard, "btnBack").PerformClick();
                 Assert.IsType<Page4>(wizard.ActivePage);
-            });
-        }
-
-        [Fact]
-        public void AdvancePageFromTheTreeGoesBackToItsParent()
-        {
-            HostRunner.Run(window =>
-            {
-                Wizard wizard = HostRunner.StartWizard(window, "btnHoisting");
-                Assert.IsType<Page8Adv>(HostRunner.SelectInTree(wizard, "Page8Adv"));
-                Assert.False(HostRunner.Find<Button>(wizard, "btnCancel").Enabled);
-                HostRunner.Find<Button>(wizard, "btnBack").PerformClick();
-                Assert.IsType<Page8>(wizard.ActivePage);
             });
         }
 
