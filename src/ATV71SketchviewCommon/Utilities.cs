@@ -1,6 +1,7 @@
 using System;
 using System.Collections.ObjectModel;
 using System.Linq;
+using System.Windows.Forms;
 
 namespace ATV71SketchviewCommon
 {
@@ -43,6 +44,21 @@ namespace ATV71SketchviewCommon
         public static string BuildSxyzControlName(ParameterSet parameterSet, string adxxParameterId)
         {
             return string.Format("s{0}{1}SketchviewUserControl", (int)parameterSet + 1, adxxParameterId.Substring(adxxParameterId.Length - 2));
+        }
+
+        /// <summary>
+        /// Runs an action on a control's UI thread (at once when already there or without a handle).
+        /// </summary>
+        public static void OnUiThread(this Control control, Action action)
+        {
+            if (control.InvokeRequired)
+            {
+                control.BeginInvoke(action);
+            }
+            else
+            {
+                action();
+            }
         }
     }
 }

@@ -204,8 +204,15 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         public string LabelText
         {
-            get { return this.label.Text; }
-            set { this.OnUiThread(() => this.label.Text = value); }
+            get
+            {
+                return this.label.Text;
+            }
+
+            set
+            {
+                this.OnUiThread(() => this.label.Text = value);
+            }
         }
 
         /// <summary>
@@ -213,8 +220,16 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         public float LabelWidth
         {
-            get { return this.labelWidth; }
-            set { this.labelWidth = value; this.PerformLayout(); }
+            get
+            {
+                return this.labelWidth;
+            }
+
+            set
+            {
+                this.labelWidth = value;
+                this.PerformLayout();
+            }
         }
 
         /// <summary>
@@ -222,8 +237,16 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         public float ValueControlWidth
         {
-            get { return this.valueControlWidth; }
-            set { this.valueControlWidth = value; this.PerformLayout(); }
+            get
+            {
+                return this.valueControlWidth;
+            }
+
+            set
+            {
+                this.valueControlWidth = value;
+                this.PerformLayout();
+            }
         }
 
         /// <summary>
@@ -236,7 +259,10 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         public bool ControlNotValidated
         {
-            get { return this.controlNotValidated; }
+            get
+            {
+                return this.controlNotValidated;
+            }
         }
 
         #endregion
@@ -248,7 +274,10 @@ namespace ATV71SketchviewHMIControls
         /// </summary>
         protected override Size DefaultSize
         {
-            get { return new Size(140, 24); }
+            get
+            {
+                return new Size(140, 24);
+            }
         }
 
         /// <summary>
@@ -271,21 +300,6 @@ namespace ATV71SketchviewHMIControls
         #endregion
 
         #region Private methods
-
-        /// <summary>
-        /// Runs an action on the UI thread (at once when already there or without a handle).
-        /// </summary>
-        private void OnUiThread(Action action)
-        {
-            if (this.InvokeRequired)
-            {
-                this.BeginInvoke(action);
-            }
-            else
-            {
-                action();
-            }
-        }
 
         /// <summary>
         /// Creates the editor for the kind, with the items, value, state and widths.

@@ -98,18 +98,39 @@ namespace ATV71SketchviewTechno
 
         #region Properties
 
+        /// <summary>
+        /// Drive code of the parameter.
+        /// </summary>
         public string Code { get; private set; }
 
+        /// <summary>
+        /// Short label, as the selection dialog and the slots show it.
+        /// </summary>
         public string Label { get; private set; }
 
+        /// <summary>
+        /// Unit shown after a number; empty for none.
+        /// </summary>
         public string Unit { get; private set; }
 
+        /// <summary>
+        /// Smallest value a number may take.
+        /// </summary>
         public double Minimum { get; private set; }
 
+        /// <summary>
+        /// Largest value a number may take.
+        /// </summary>
         public double Maximum { get; private set; }
 
+        /// <summary>
+        /// Step of Up and Down.
+        /// </summary>
         public double Step { get; private set; }
 
+        /// <summary>
+        /// Decimals shown for a number.
+        /// </summary>
         public int Decimals { get; private set; }
 
         /// <summary>
@@ -117,6 +138,9 @@ namespace ATV71SketchviewTechno
         /// </summary>
         public string Default { get; private set; }
 
+        /// <summary>
+        /// Whether the parameter is only shown, never written.
+        /// </summary>
         public bool ReadOnly { get; private set; }
 
         /// <summary>

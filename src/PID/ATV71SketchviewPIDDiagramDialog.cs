@@ -26,6 +26,7 @@ namespace ATV71SketchviewHMI.PID
         /// </summary>
         public ATV71SketchviewPIDDiagramDialog()
         {
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ATV71SketchviewPIDDiagramDialog));
             this.SuspendLayout();
             this.lblSection.Name = "lblSection";
             this.lblSection.Dock = DockStyle.Top;
@@ -37,14 +38,14 @@ namespace ATV71SketchviewHMI.PID
             this.pnlDiagram.BackgroundImage = Resources.PID_Regulator_Image;
             this.pnlDiagram.BackgroundImageLayout = ImageLayout.Zoom;
             this.btnClose.Name = "btnClose";
-            this.btnClose.Text = "Close";
+            resources.ApplyResources(this.btnClose, "btnClose");
             this.btnClose.Dock = DockStyle.Bottom;
             this.btnClose.Click += (sender, e) => this.CloseDialogBox();
             this.Controls.Add(this.pnlDiagram);
             this.Controls.Add(this.lblSection);
             this.Controls.Add(this.btnClose);
             this.Name = "ATV71SketchviewPIDDiagramDialog";
-            this.Text = "PID Regulator Diagram";
+            resources.ApplyResources(this, "$this");
             this.Size = new Size(640, 480);
             this.ResumeLayout(false);
         }

@@ -62,8 +62,15 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public string LabelText
         {
-            get { return this.nameLabel.Text; }
-            set { this.OnUiThread(() => this.nameLabel.Text = value); }
+            get
+            {
+                return this.nameLabel.Text;
+            }
+
+            set
+            {
+                this.OnUiThread(() => this.nameLabel.Text = value);
+            }
         }
 
         /// <summary>
@@ -71,8 +78,15 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public string AssignedParameterLabel
         {
-            get { return this.assignedLabel.Text; }
-            set { this.OnUiThread(() => this.assignedLabel.Text = value); }
+            get
+            {
+                return this.assignedLabel.Text;
+            }
+
+            set
+            {
+                this.OnUiThread(() => this.assignedLabel.Text = value);
+            }
         }
 
         /// <summary>
@@ -80,8 +94,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public float ParameterNameWidth
         {
-            get { return this.parameterNameWidth; }
-            set { this.parameterNameWidth = value; this.PerformLayout(); }
+            get
+            {
+                return this.parameterNameWidth;
+            }
+
+            set
+            {
+                this.parameterNameWidth = value;
+                this.PerformLayout();
+            }
         }
 
         /// <summary>
@@ -89,8 +111,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public float AssignedParameterLabelWidth
         {
-            get { return this.assignedParameterLabelWidth; }
-            set { this.assignedParameterLabelWidth = value; this.PerformLayout(); }
+            get
+            {
+                return this.assignedParameterLabelWidth;
+            }
+
+            set
+            {
+                this.assignedParameterLabelWidth = value;
+                this.PerformLayout();
+            }
         }
 
         /// <summary>
@@ -108,8 +138,15 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public bool ControlEnabled
         {
-            get { return this.assignButton.Enabled; }
-            set { this.OnUiThread(() => this.assignButton.Enabled = value); }
+            get
+            {
+                return this.assignButton.Enabled;
+            }
+
+            set
+            {
+                this.OnUiThread(() => this.assignButton.Enabled = value);
+            }
         }
 
         #endregion
@@ -127,25 +164,6 @@ namespace ATV71SketchviewHMIControls.CustomControls
             this.nameLabel.SetBounds(0, 0, nameWidth, this.Height);
             this.assignedLabel.SetBounds(nameWidth, 0, assignedWidth, this.Height);
             this.assignButton.SetBounds(nameWidth + assignedWidth, 0, Math.Max(24, this.Width - nameWidth - assignedWidth), this.Height);
-        }
-
-        #endregion
-
-        #region Private methods
-
-        /// <summary>
-        /// Runs an action on the UI thread.
-        /// </summary>
-        private void OnUiThread(Action action)
-        {
-            if (this.InvokeRequired)
-            {
-                this.BeginInvoke(action);
-            }
-            else
-            {
-                action();
-            }
         }
 
         #endregion

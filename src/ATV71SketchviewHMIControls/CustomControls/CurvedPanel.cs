@@ -39,8 +39,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public Color BorderColor
         {
-            get { return this.borderColor; }
-            set { this.borderColor = value; this.Repaint(); }
+            get
+            {
+                return this.borderColor;
+            }
+
+            set
+            {
+                this.borderColor = value;
+                this.Repaint();
+            }
         }
 
         /// <summary>
@@ -48,8 +56,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public int BorderWidth
         {
-            get { return this.borderWidth; }
-            set { this.borderWidth = value; this.Repaint(); }
+            get
+            {
+                return this.borderWidth;
+            }
+
+            set
+            {
+                this.borderWidth = value;
+                this.Repaint();
+            }
         }
 
         /// <summary>
@@ -57,8 +73,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public int Curvature
         {
-            get { return this.curvature; }
-            set { this.curvature = value; this.Repaint(); }
+            get
+            {
+                return this.curvature;
+            }
+
+            set
+            {
+                this.curvature = value;
+                this.Repaint();
+            }
         }
 
         /// <summary>
@@ -66,8 +90,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public new BorderStyle BorderStyle
         {
-            get { return this.borderStyle; }
-            set { this.borderStyle = value; this.Repaint(); }
+            get
+            {
+                return this.borderStyle;
+            }
+
+            set
+            {
+                this.borderStyle = value;
+                this.Repaint();
+            }
         }
 
         /// <summary>

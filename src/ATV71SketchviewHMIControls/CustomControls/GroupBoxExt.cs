@@ -23,8 +23,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public Color BorderColor
         {
-            get { return this.borderColor; }
-            set { this.borderColor = value; this.Invalidate(); }
+            get
+            {
+                return this.borderColor;
+            }
+
+            set
+            {
+                this.borderColor = value;
+                this.Invalidate();
+            }
         }
 
         /// <summary>
@@ -32,8 +40,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public int BorderSize
         {
-            get { return this.borderSize; }
-            set { this.borderSize = value; this.Invalidate(); }
+            get
+            {
+                return this.borderSize;
+            }
+
+            set
+            {
+                this.borderSize = value;
+                this.Invalidate();
+            }
         }
 
         /// <summary>
@@ -41,8 +57,16 @@ namespace ATV71SketchviewHMIControls.CustomControls
         /// </summary>
         public ButtonBorderStyle BorderStyle
         {
-            get { return this.borderStyle; }
-            set { this.borderStyle = value; this.Invalidate(); }
+            get
+            {
+                return this.borderStyle;
+            }
+
+            set
+            {
+                this.borderStyle = value;
+                this.Invalidate();
+            }
         }
 
         #endregion
