@@ -28,15 +28,19 @@ namespace ATV71SketchviewHMI.Tests
         }
 
         /// <summary>
-        /// Opens the selection dialog of a slot, searches a text in it and clicks a button.
+        /// Opens the selection dialog of a slot, searches a text in it (none when null) and clicks a button.
         /// </summary>
         private static void Assign(Control page, string slotName, string search, string buttonName, System.Action<Form> inspect = null)
         {
             HostRunner.Answer(DialogName, buttonName, dialog =>
             {
-                TextBox searchBox = HostRunner.Find<TextBox>(dialog, "txtSearchBox");
-                searchBox.Text = search;
-                HostRunner.Press(searchBox, Keys.Enter);
+                if (search != null)
+                {
+                    TextBox searchBox = HostRunner.Find<TextBox>(dialog, "txtSearchBox");
+                    searchBox.Text = search;
+                    HostRunner.Press(searchBox, Keys.Enter);
+                }
+
                 if (inspect != null)
                 {
                     inspect(dialog);
@@ -99,9 +103,7 @@ namespace ATV71SketchviewHMI.Tests
                 window.Drive.WriteNumber("S101", 5.5);
                 window.Drive.WriteNumber("S201", 7.5);
                 WizardPage page = Open(window);
-                HostRunner.Answer(DialogName, "btnSelect");
-                HostRunner.Find<Button>(HostRunner.Find<AssignableParameterControl>(page, "param1Control"), "btnAssign").PerformClick();
-                Application.DoEvents();
+                Assign(page, "param1Control", null, "btnSelect");
                 HostRunner.Find<Button>(window.HomeScreen, "btnOK").PerformClick();
                 Assert.Equal(HostRunner.Number(5.5, "s"), HostRunner.Find<SketchviewUserControl>(Open(window), AccSet1).Value);
                 Assert.Equal(5.5, window.Drive.ReadNumber("S101"));
