@@ -62,6 +62,10 @@ namespace ATV71SketchviewHMI.BrakingControl
 
         public override void SetControlValue(SketchviewControlInfo controlInfo)
         {
+            // The field stores a pushed BRH before the radios follow it, so the radio change
+            // keeps the pushed higher bits.
+            base.SetControlValue(controlInfo);
+
             if (controlInfo != null)
             {
                 // The Brake Contact Input (BCI) parameter controls whether
@@ -115,9 +119,6 @@ namespace ATV71SketchviewHMI.BrakingControl
                     UpdateControlEnabled(this.radBrhNo, controlInfo.ValueControlEnabled);
                 }
             }
-
-            // Base call
-            base.SetControlValue(controlInfo);
         }
         #endregion
 

@@ -76,6 +76,10 @@ namespace ATV71SketchviewHMI.Hoisting
 
         public override void SetControlValue(SketchviewControlInfo controlInfo)
         {
+            // The field stores a pushed BRH before the radios follow it, so the radio change
+            // keeps the pushed higher bits.
+            base.SetControlValue(controlInfo);
+
             if ((controlInfo != null) && (controlInfo.Value != null))
             {
                 if (string.Equals(controlInfo.Id, bciSketchviewUserControl.Name, StringComparison.Ordinal))
@@ -113,8 +117,6 @@ namespace ATV71SketchviewHMI.Hoisting
                     }
                 }
             }
-
-            base.SetControlValue(controlInfo);
         }
 
         #endregion

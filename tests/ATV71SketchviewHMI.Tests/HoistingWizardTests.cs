@@ -48,6 +48,9 @@ namespace ATV71SketchviewHMI.Tests
                 HostRunner.Find<RadioButton>(page, "radBrhNo").Checked = true;
                 Application.DoEvents();
                 Assert.Equal(0.0, window.Drive.ReadNumber("BRH") % 2);
+                window.Drive.Write("BRH", "7");
+                Application.DoEvents();
+                Assert.Equal("7", window.Drive.Read("BRH"));
             });
         }
 

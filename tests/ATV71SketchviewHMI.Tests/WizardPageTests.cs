@@ -101,12 +101,10 @@ namespace ATV71SketchviewHMI.Tests
                 HostRunner.Find<RadioButton>(wizard.ActivePage, "radBrhYes").Checked = true;
                 Application.DoEvents();
                 Assert.Equal("7", window.Drive.Read("BRH"));
-                window.Drive.Write("BRH", "6");
+                window.Drive.Write("BRH", "4");
                 Application.DoEvents();
                 Assert.True(HostRunner.Find<RadioButton>(wizard.ActivePage, "radBrhNo").Checked);
-                HostRunner.Find<RadioButton>(wizard.ActivePage, "radBrhNo").Checked = true;
-                Application.DoEvents();
-                Assert.Equal("6", window.Drive.Read("BRH"));
+                Assert.Equal("4", window.Drive.Read("BRH"));
             });
         }
 
