@@ -104,7 +104,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             //chain to base class first 
             Title = Properties.Resources.CatchOnTheFlyTitle;
             Description = string.Empty;
-            Image = Properties.Resources.PresetSpeed_Disabled;
+            Image = Properties.Resources.Catch_on_the_fly_Icon;
 
             //avoid multiple rebuild if navigating backwards/forwards
             if (layoutBuilt)
@@ -547,15 +547,20 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             if (!seriesData.ContainsKey(traceId))
                 seriesData.Add(traceId, new Dictionary<double, double>());
             // The displayed FCAO text has its " Hz" suffix removed and is parsed with the current
-            // culture. Text that does not parse throws FormatException on the worker's call.
-            var randomValue = Convert.ToDouble(GetCurrentValue("FCAO").Replace(" Hz", ""));
+            // culture. Text that does not parse gives no sample on this pass.
+            double randomValue;
+            if (!double.TryParse(GetCurrentValue("FCAO").Replace(" Hz", ""), out randomValue))
+            {
+                return result;
+            }
+
             // Dictionary.Add throws on a repeated key. Keys stay unique because startPoint grows
             // by rate on every pass and a new seriesData is made for each run.
             seriesData[traceId].Add(startPoint, randomValue);
             // The count is tested before the current sample is counted, so the stop comes on the
-            // call after the 300th zero reading. The counter is not reset on a non-zero reading,
-            // so the zeros need not be consecutive. At the 100 ms pace, 300 zeros take at least
-            // about 30 s.
+            // call after the 300th zero reading of the run. The counter is not reset on a non-zero
+            // reading, so the zeros need not be consecutive. At the 100 ms pace, 300 zeros take at
+            // least about 30 s.
             if (thresholdReached == 300)
             {
                 thresholdReached = 0;
@@ -564,7 +569,8 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
                 btnFreeWheelStop.Enabled = motorRunning;
             }
             // The zero test uses a fresh read of FCAO, not the value just stored.
-            if (Convert.ToDouble(GetCurrentValue("FCAO").Replace(" Hz", "")) == 0)
+            double frequency;
+            if (double.TryParse(GetCurrentValue("FCAO").Replace(" Hz", ""), out frequency) && frequency == 0)
             {
                 thresholdReached++;
             }
@@ -578,6 +584,9 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
         /// <param name="item">The item.</param>
         private void InvokeMotorFrquencyTrace(string item)
         {
+            // A pass that was queued before Erase adds no sample after it.
+            if (stopRequired)
+                return;
             //4. Display the trace
             if (fisrtRun)
                 scopeControl1.ClearDataPoints(item.ToString());
@@ -590,9 +599,10 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
         /// <param name="state">The state.</param>
         private void TraceMotorFrequency(object state)
         {
-            //Disable the freewheel stop button and set stop required flag
-            btnFreeWheelStop.Enabled = false;
+            //Disable the freewheel stop button on the UI thread, set stop required flag and restart the zero count
+            btnFreeWheelStop.OnUiThread(() => btnFreeWheelStop.Enabled = false);
             stopRequired = false;
+            thresholdReached = 0;
             // A new dictionary is made for each run because startPoint restarts at 0 and Add would
             // hit the keys of the previous run.
             seriesData = new Dictionary<string, Dictionary<double, double>>();
@@ -701,8 +711,10 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
 
         private void btnErase_Click(object sender, EventArgs e)
         {
-            // A running trace loop sees this flag at its next check and leaves the loop.
+            // A running trace loop sees this flag at its next check and leaves the loop. Its stored
+            // samples are cleared too, so the redraw after the loop does not bring them back.
             stopRequired = true;
+            seriesData.Clear();
             scopeControl1.ClearDataPoints();
         }
 

@@ -114,8 +114,6 @@ namespace ATV71SketchviewHMI.Tests
                 StartTrace(page);
                 HostRunner.Find<Button>(page, "btnErase").PerformClick();
                 HostRunner.WaitUntil(() => freewheel.Enabled, "the trace to stop");
-                Assert.NotEqual(0, scope.GetPointCount(TraceId));
-                HostRunner.Find<Button>(page, "btnErase").PerformClick();
                 Assert.Equal(0, scope.GetPointCount(TraceId));
             });
         }
