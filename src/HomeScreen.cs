@@ -104,7 +104,7 @@ namespace ATV71SketchviewHMI
 
         private void btnCatchOnTheFly_Click(object sender, EventArgs e)
         {
-            StartWizard("CatchOnTheFlyWizard", Properties.Resources.PresetSpeed_Disabled);
+            StartWizard("CatchOnTheFlyWizard", Properties.Resources.Catch_on_the_fly_Icon);
         }
 
         /// <summary>
