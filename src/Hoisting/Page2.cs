@@ -76,8 +76,8 @@ namespace ATV71SketchviewHMI.Hoisting
             this.activeBorderColor = Color.FromArgb(177, 0, 67);
 
             // Elapsed repeats every 500 ms until Stop, so one full on/off flash cycle takes 1000
-            // ms.
-            this.flashTimer = new System.Timers.Timer(lashingIntervalInMilliseconds) { AutoReset = true };
+            // ms. The page is the synchronizing object, so Elapsed runs on the UI thread.
+            this.flashTimer = new System.Timers.Timer(lashingIntervalInMilliseconds) { AutoReset = true, SynchronizingObject = this };
             this.flashTimer.Elapsed += this.OnFlashTimerElapsed;
 
             // These delegates are kept so BeginInvoke can re-enter the same methods on the UI
@@ -244,6 +244,12 @@ namespace ATV71SketchviewHMI.Hoisting
         /// <param name="e">The System.Timers.ElapsedEventArgs instance containing the event data.</param>
         private void OnFlashTimerElapsed(object sender, ElapsedEventArgs e)
         {
+            // A tick queued before Stop must not flash the border again after it was reset.
+            if (!this.flashTimer.Enabled)
+            {
+                return;
+            }
+
             // onTick starts false, so the first tick turns the border from its designer color to
             // white.
             if (this.onTick)

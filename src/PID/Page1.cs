@@ -89,9 +89,9 @@ namespace ATV71SketchviewHMI.PID
          this.activeBorderColor = Color.FromArgb(177, 0, 67);
 
          // Initialize flasher
-         this.flashTimer = new System.Timers.Timer(Page1.FlashingIntervalInMilliseconds) { AutoReset = true };
+         this.flashTimer = new System.Timers.Timer(Page1.FlashingIntervalInMilliseconds) { AutoReset = true, SynchronizingObject = this };
          // AutoReset keeps Elapsed firing every 500 ms until SetActiveMacroConfiguration(false)
-         // stops it; no SynchronizingObject is set, so the handler runs on a thread-pool thread.
+         // stops it; the page is the SynchronizingObject, so the handler runs on the UI thread.
          this.flashTimer.Elapsed += this.OnFlashTimerElapsed;
 
          //Create the delegate to access cross-thread macro configuration controls
@@ -270,6 +270,12 @@ namespace ATV71SketchviewHMI.PID
       /// <param name="e">The <see cref="ElapsedEventArgs"/> instance containing the event data.</param>
       private void OnFlashTimerElapsed(object source, ElapsedEventArgs e)
       {
+         // A tick queued before Stop must not flash the border again after it was reset.
+         if (!this.flashTimer.Enabled)
+         {
+            return;
+         }
+
          // Each tick flips the colour, so one full flash takes two ticks (1000 ms). onTick starts
          // false, so the first tick paints the inactive white over the designer's active colour.
          if (this.onTick)
