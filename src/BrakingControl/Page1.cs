@@ -72,6 +72,7 @@ namespace ATV71SketchviewHMI.BrakingControl
                 // the BRH and BRH0 controls should be enabled or not. When BCI
                 // is set to 'No', we should disable BRH and BRH0.
                 if (string.Equals(controlInfo.Id, bciSketchviewUserControl.Name)
+                    && controlInfo.Value != null
                     && controlInfo.EnumItems.Count > 0)
                 {
                     // Any BCI value other than the first enum item text enables the BRH0 controls.

@@ -112,8 +112,11 @@ namespace ATV71SketchviewHMI.PID
                 }
                 else if (string.Equals(controlInfo.Id, "PR4Activated"))
                 {
-                    bool activated = (Boolean)(controlInfo.Value);
-                    this.ActivatePR4(activated);
+                    if (controlInfo.Value is Boolean)
+                    {
+                        bool activated = (Boolean)(controlInfo.Value);
+                        this.ActivatePR4(activated);
+                    }
                 }
 
                 // The table highlight is refreshed after every non-null control value, not only
