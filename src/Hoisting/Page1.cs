@@ -135,8 +135,8 @@ namespace ATV71SketchviewHMI.Hoisting
             WizardPage activePage = this.GetActivePage();
             int i = this.Wizard.Pages.IndexOf(activePage);
 
-            //update progress bar
-            this.SetProgress(i + 1, this.Wizard.Pages.Count);
+            //update progress bar; open loop counts one page fewer
+            this.SetProgress(i + 1, isClosedLoop ? this.Wizard.Pages.Count : this.Wizard.Pages.Count - 1);
             // A click on either loop button also moves straight to the next page, without waiting
             // for Next.
             this.Wizard.SetActivePage(i + 1);

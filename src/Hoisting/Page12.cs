@@ -108,7 +108,9 @@ namespace ATV71SketchviewHMI.Hoisting
                 }
             }
 
-            // Clear previous
+            // Clear previous; disposing a box also removes it and frees its window handles
+            while (flowLayoutPanel.Controls.Count > 0)
+                flowLayoutPanel.Controls[0].Dispose();
             flowLayoutPanel.Controls.Clear();
             // Group boxes appear in the order their name is first met, following page order and
             // then control order. Names are matched case-sensitively.

@@ -111,7 +111,7 @@ namespace ATV71SketchviewHMI.PID
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.grpSummary);
             this.Controls.Add(this.grpDiagram);
-            this.Name = "Page11";
+            this.Name = "Page12";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;

@@ -111,7 +111,11 @@ namespace ATV71SketchviewHMI.PID
             #endregion
 
             #region Loop to populate groupboxes and controls into summary page
-            // empty out the controls
+            // empty out the controls; disposing a box also removes it and frees its window handles
+            while (this.flowLayoutPanel.Controls.Count > 0)
+            {
+                this.flowLayoutPanel.Controls[0].Dispose();
+            }
             this.flowLayoutPanel.Controls.Clear();
 
 

@@ -321,7 +321,7 @@ namespace ATV71SketchviewHMI.PID
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Dpi;
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.pnlReferenceAdv);
-            this.Name = "Page3Adv";
+            this.Name = "Page4Adv";
             // 
             // PSBackColor
             // 

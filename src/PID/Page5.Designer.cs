@@ -221,7 +221,7 @@ namespace ATV71SketchviewHMI.PID
             this.BackColor = System.Drawing.Color.Transparent;
             this.Controls.Add(this.grpDiagram);
             this.Controls.Add(this.grpErrorInversion);
-            this.Name = "Page4";
+            this.Name = "Page5";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = default(GUILibraryInterfaces.Common.PropertyModel.OperationValue);

@@ -253,7 +253,7 @@ namespace ATV71SketchviewHMI.PID
             this.Controls.Add(this.grpDiagram);
             this.Controls.Add(this.grpRegulatorOutputSettings);
             this.Controls.Add(this.grpRampSettings);
-            this.Name = "Page7";
+            this.Name = "Page8";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
             this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.NoOperation;

@@ -272,26 +272,31 @@ namespace ATV71SketchviewHMI.ParameterSwitching
         /// </summary>
         public override void Unload()
         {
-            // Reset the AssignableParameterControls
-            // Clear the switching parameter controls
-            foreach (AssignableParameterControl paramControl in this.assignableParameterControls)
+            // The same lock as SetControlValue, so a value update does not change the dictionary
+            // at the same time.
+            lock (this.mutex)
             {
-                // Unassigned slots have no per-set controls, so removal is only attempted for
-                // assigned names.
-                if (!string.IsNullOrEmpty(paramControl.AssignedParameterName))
+                // Reset the AssignableParameterControls
+                // Clear the switching parameter controls
+                foreach (AssignableParameterControl paramControl in this.assignableParameterControls)
                 {
-                    this.RemoveSwitchingParameterControl(paramControl.AssignedParameterName, ParameterSet.Set1);
-                    this.RemoveSwitchingParameterControl(paramControl.AssignedParameterName, ParameterSet.Set2);
-                    this.RemoveSwitchingParameterControl(paramControl.AssignedParameterName, ParameterSet.Set3);
+                    // Unassigned slots have no per-set controls, so removal is only attempted for
+                    // assigned names.
+                    if (!string.IsNullOrEmpty(paramControl.AssignedParameterName))
+                    {
+                        this.RemoveSwitchingParameterControl(paramControl.AssignedParameterName, ParameterSet.Set1);
+                        this.RemoveSwitchingParameterControl(paramControl.AssignedParameterName, ParameterSet.Set2);
+                        this.RemoveSwitchingParameterControl(paramControl.AssignedParameterName, ParameterSet.Set3);
+                    }
+
+                    // Slots are reset so the next load rebuilds assignments from device values.
+                    paramControl.AssignedParameterName = string.Empty;
+                    paramControl.AssignedParameterLabel = string.Empty;
                 }
 
-                // Slots are reset so the next load rebuilds assignments from device values.
-                paramControl.AssignedParameterName = string.Empty;
-                paramControl.AssignedParameterLabel = string.Empty;
+                // Clear the controls
+                this.parameterSwitchingControls.Clear();
             }
-
-            // Clear the controls
-            this.parameterSwitchingControls.Clear();
 
 
             // Base unload runs after the page has removed its own run-time controls.
@@ -340,7 +345,8 @@ namespace ATV71SketchviewHMI.ParameterSwitching
                         // CHA2
                         this.SetCHA2ControlValue(controlInfo);
                     }
-                    else if (parameterId.StartsWith("ad", StringComparison.InvariantCultureIgnoreCase))
+                    else if (parameterId.StartsWith("ad", StringComparison.InvariantCultureIgnoreCase)
+                        && !parameterId.Contains(SwitchingParameterSuffix))
                     {
                         // ADxx
                         this.SetADxxControlValue(controlInfo);
