@@ -225,7 +225,7 @@ namespace ATV71SketchviewTechno
             {
                 Id = definition.Code.ToLowerInvariant() + SwitchingFieldInfix + set,
                 ParameterCode = definition.Code,
-                ValueControlType = definition.IsEnumeration ? ValueControlType.Enum : ValueControlType.Numeric,
+                ValueControlType = definition.IsEnumeration ? ValueControlType.Combo : ValueControlType.Numeric,
                 LongLabel = definition.Label
             };
             string storage = this.StorageCode(field);

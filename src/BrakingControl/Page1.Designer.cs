@@ -102,7 +102,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.brhSketchviewUserControl.Name = "brhSketchviewUserControl";
             this.brhSketchviewUserControl.Value = "";
             this.brhSketchviewUserControl.ValueControlEnabled = true;
-            this.brhSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.brhSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.brhSketchviewUserControl.ValueControlWidth = 0F;
             // 
             // ibrSketchviewUserControl
@@ -117,7 +117,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.ibrSketchviewUserControl.Name = "ibrSketchviewUserControl";
             this.ibrSketchviewUserControl.Value = "";
             this.ibrSketchviewUserControl.ValueControlEnabled = true;
-            this.ibrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.ibrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.ibrSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // pictureBox1
@@ -138,7 +138,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.bstSketchviewUserControl.Name = "bstSketchviewUserControl";
             this.bstSketchviewUserControl.Value = "";
             this.bstSketchviewUserControl.ValueControlEnabled = true;
-            this.bstSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Enum;
+            this.bstSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.bstSketchviewUserControl.ValueControlWidth = 250F;
             // 
             // lblMotorBrakeType
@@ -185,7 +185,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.betSketchviewUserControl.Name = "betSketchviewUserControl";
             this.betSketchviewUserControl.Value = "";
             this.betSketchviewUserControl.ValueControlEnabled = true;
-            this.betSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.betSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.betSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // brtSketchviewUserControl
@@ -200,7 +200,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.brtSketchviewUserControl.Name = "brtSketchviewUserControl";
             this.brtSketchviewUserControl.Value = "";
             this.brtSketchviewUserControl.ValueControlEnabled = true;
-            this.brtSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.brtSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.brtSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // bciSketchviewUserControl
@@ -215,7 +215,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.bciSketchviewUserControl.Name = "bciSketchviewUserControl";
             this.bciSketchviewUserControl.Value = "";
             this.bciSketchviewUserControl.ValueControlEnabled = true;
-            this.bciSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Digital;
+            this.bciSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.bciSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // lblBRHSecurityInfo

@@ -192,7 +192,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.bstSketchviewUserControl.Name = "bstSketchviewUserControl";
             this.bstSketchviewUserControl.Value = "";
             this.bstSketchviewUserControl.ValueControlEnabled = true;
-            this.bstSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.bstSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.bstSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // bipSketchviewUserControl
@@ -207,7 +207,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.bipSketchviewUserControl.Name = "bipSketchviewUserControl";
             this.bipSketchviewUserControl.Value = "";
             this.bipSketchviewUserControl.ValueControlEnabled = true;
-            this.bipSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.bipSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.bipSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // nslSketchviewUserControl
@@ -222,7 +222,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.nslSketchviewUserControl.Name = "nslSketchviewUserControl";
             this.nslSketchviewUserControl.Value = "";
             this.nslSketchviewUserControl.ValueControlEnabled = true;
-            this.nslSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.nslSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.nslSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // jdcSketchviewUserControl
@@ -237,7 +237,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.jdcSketchviewUserControl.Name = "jdcSketchviewUserControl";
             this.jdcSketchviewUserControl.Value = "";
             this.jdcSketchviewUserControl.ValueControlEnabled = true;
-            this.jdcSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.jdcSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.jdcSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // irdSketchviewUserControl
@@ -252,7 +252,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.irdSketchviewUserControl.Name = "irdSketchviewUserControl";
             this.irdSketchviewUserControl.Value = "";
             this.irdSketchviewUserControl.ValueControlEnabled = true;
-            this.irdSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.irdSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.irdSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // birSketchviewUserControl
@@ -267,7 +267,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.birSketchviewUserControl.Name = "birSketchviewUserControl";
             this.birSketchviewUserControl.Value = "";
             this.birSketchviewUserControl.ValueControlEnabled = true;
-            this.birSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.birSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.birSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // benSketchviewUserControl
@@ -282,7 +282,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.benSketchviewUserControl.Name = "benSketchviewUserControl";
             this.benSketchviewUserControl.Value = "";
             this.benSketchviewUserControl.ValueControlEnabled = true;
-            this.benSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.benSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.benSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // ibrSketchviewUserControl
@@ -297,7 +297,7 @@ namespace ATV71SketchviewHMI.BrakingControl
             this.ibrSketchviewUserControl.Name = "ibrSketchviewUserControl";
             this.ibrSketchviewUserControl.Value = "";
             this.ibrSketchviewUserControl.ValueControlEnabled = true;
-            this.ibrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.ibrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.ibrSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // lblBLRBENInfo

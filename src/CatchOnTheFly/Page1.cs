@@ -234,7 +234,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             this.sketchviewUserControl1.Name = "sketchviewUserControl1";
             this.sketchviewUserControl1.Value = "";
             this.sketchviewUserControl1.ValueControlEnabled = true;
-            this.sketchviewUserControl1.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.sketchviewUserControl1.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sketchviewUserControl1.ValueControlWidth = 80F;
             // 
             // sketchviewUserControl2
@@ -249,7 +249,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             this.sketchviewUserControl2.Name = "sketchviewUserControl2";
             this.sketchviewUserControl2.Value = "";
             this.sketchviewUserControl2.ValueControlEnabled = true;
-            this.sketchviewUserControl2.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.sketchviewUserControl2.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sketchviewUserControl2.ValueControlWidth = 80F;
             // 
             // btnErase
@@ -282,7 +282,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             this.fcaoSketchviewUserControl.Name = "fcaoSketchviewUserControl";
             this.fcaoSketchviewUserControl.Value = "";
             this.fcaoSketchviewUserControl.ValueControlEnabled = true;
-            this.fcaoSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.fcaoSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.fcaoSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // curvedPanel1
@@ -305,7 +305,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             this.sketchviewUserControl3.Name = "sketchviewUserControl3";
             this.sketchviewUserControl3.Value = "";
             this.sketchviewUserControl3.ValueControlEnabled = true;
-            this.sketchviewUserControl3.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.sketchviewUserControl3.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sketchviewUserControl3.ValueControlWidth = 80F;
             // 
             // vcbSketchviewUserControl
@@ -320,7 +320,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             this.vcbSketchviewUserControl.Name = "vcbSketchviewUserControl";
             this.vcbSketchviewUserControl.Value = "";
             this.vcbSketchviewUserControl.ValueControlEnabled = true;
-            this.vcbSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.vcbSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.vcbSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // en51SketchviewUserControl
@@ -335,7 +335,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             this.en51SketchviewUserControl.Name = "en51SketchviewUserControl";
             this.en51SketchviewUserControl.Value = "";
             this.en51SketchviewUserControl.ValueControlEnabled = true;
-            this.en51SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.en51SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.en51SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // cPanelInfo

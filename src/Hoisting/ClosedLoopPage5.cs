@@ -80,7 +80,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.encSketchviewUserControl.Name = "encSketchviewUserControl";
             this.encSketchviewUserControl.Value = "";
             this.encSketchviewUserControl.ValueControlEnabled = true;
-            this.encSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.encSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.encSketchviewUserControl.ValueControlWidth = 90F;
             // 
             // lblEncoderCheckComboInfo
@@ -140,7 +140,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ensSketchviewUserControl.Name = "ensSketchviewUserControl";
             this.ensSketchviewUserControl.Value = "";
             this.ensSketchviewUserControl.ValueControlEnabled = true;
-            this.ensSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.ensSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ensSketchviewUserControl.ValueControlWidth = 70F;            
             // 
             // pgiSketchviewUserControl
@@ -155,7 +155,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.pgiSketchviewUserControl.Name = "pgiSketchviewUserControl";
             this.pgiSketchviewUserControl.Value = "";
             this.pgiSketchviewUserControl.ValueControlEnabled = true;
-            this.pgiSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.pgiSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.pgiSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // picEncoderStep2

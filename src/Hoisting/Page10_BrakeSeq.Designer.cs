@@ -119,7 +119,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.brtSketchviewUserControl.Name = "brtSketchviewUserControl";
             this.brtSketchviewUserControl.Value = "";
             this.brtSketchviewUserControl.ValueControlEnabled = true;
-            this.brtSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.brtSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.brtSketchviewUserControl.ValueControlWidth = 75F;
             // 
             // grpBrakeEngageTime
@@ -184,7 +184,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.betSketchviewUserControl.Name = "betSketchviewUserControl";
             this.betSketchviewUserControl.Value = "";
             this.betSketchviewUserControl.ValueControlEnabled = true;
-            this.betSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.betSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.betSketchviewUserControl.ValueControlWidth = 75F;
             // 
             // grpTorqueBrakeRelease
@@ -241,7 +241,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ibrSketchviewUserControl.Name = "ibrSketchviewUserControl";
             this.ibrSketchviewUserControl.Value = "";
             this.ibrSketchviewUserControl.ValueControlEnabled = true;
-            this.ibrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.ibrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.ibrSketchviewUserControl.ValueControlWidth = 75F;
             // 
             // lblScope

@@ -61,7 +61,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.nslSketchviewUserControl.Name = "nslSketchviewUserControl";
             this.nslSketchviewUserControl.Value = "";
             this.nslSketchviewUserControl.ValueControlEnabled = true;
-            this.nslSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.nslSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.nslSketchviewUserControl.ValueControlWidth = 75F;
             // 
             // Page10_Motorslip

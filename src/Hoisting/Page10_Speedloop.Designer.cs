@@ -79,7 +79,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.spgSketchviewUserControl.Name = "spgSketchviewUserControl";
             this.spgSketchviewUserControl.Value = "";
             this.spgSketchviewUserControl.ValueControlEnabled = true;
-            this.spgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericValue;
+            this.spgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.spgSketchviewUserControl.ValueControlWidth = 75F;
             // 
             // sitSketchviewUserControl
@@ -94,7 +94,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.sitSketchviewUserControl.Name = "sitSketchviewUserControl";
             this.sitSketchviewUserControl.Value = "";
             this.sitSketchviewUserControl.ValueControlEnabled = true;
-            this.sitSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericValue;
+            this.sitSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sitSketchviewUserControl.ValueControlWidth = 75F;
             // 
             // Page10_Speedloop

@@ -74,7 +74,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ttrSketchviewUserControl.Name = "ttrSketchviewUserControl";
             this.ttrSketchviewUserControl.Value = "";
             this.ttrSketchviewUserControl.ValueControlEnabled = true;
-            this.ttrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.ttrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ttrSketchviewUserControl.ValueControlWidth = 0F;
             // 
             // lblTemporizationInfo

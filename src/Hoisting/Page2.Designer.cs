@@ -138,7 +138,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.cfgSketchviewUserControl.Name = "cfgSketchviewUserControl";
             this.cfgSketchviewUserControl.Value = "";
             this.cfgSketchviewUserControl.ValueControlEnabled = true;
-            this.cfgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.cfgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.cfgSketchviewUserControl.ValueControlWidth = 0F;
             // 
             // panelConfirmButton

@@ -79,7 +79,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.tccSketchviewUserControl.Name = "tccSketchviewUserControl";
             this.tccSketchviewUserControl.Value = "";
             this.tccSketchviewUserControl.ValueControlEnabled = true;
-            this.tccSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.tccSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.tccSketchviewUserControl.ValueControlWidth = 0;
             // 
             // cPanelDiagram

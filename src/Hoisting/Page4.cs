@@ -105,7 +105,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.nspSketchviewUserControl.Name = "nspSketchviewUserControl";
             this.nspSketchviewUserControl.Value = "";
             this.nspSketchviewUserControl.ValueControlEnabled = true;
-            this.nspSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericTextBoxControl;
+            this.nspSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.nspSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // ncrSketchviewUserControl
@@ -120,7 +120,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ncrSketchviewUserControl.Name = "ncrSketchviewUserControl";
             this.ncrSketchviewUserControl.Value = "";
             this.ncrSketchviewUserControl.ValueControlEnabled = true;
-            this.ncrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericTextBoxControl;
+            this.ncrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.ncrSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // nprSketchviewUserControl
@@ -135,7 +135,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.nprSketchviewUserControl.Name = "nprSketchviewUserControl";
             this.nprSketchviewUserControl.Value = "";
             this.nprSketchviewUserControl.ValueControlEnabled = true;
-            this.nprSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericTextBoxControl;
+            this.nprSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.nprSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // frsSketchviewUserControl
@@ -150,7 +150,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.frsSketchviewUserControl.Name = "frsSketchviewUserControl";
             this.frsSketchviewUserControl.Value = "";
             this.frsSketchviewUserControl.ValueControlEnabled = true;
-            this.frsSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericTextBoxControl;
+            this.frsSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.frsSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // bfrSketchviewUserControl
@@ -165,7 +165,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.bfrSketchviewUserControl.Name = "bfrSketchviewUserControl";
             this.bfrSketchviewUserControl.Value = "";
             this.bfrSketchviewUserControl.ValueControlEnabled = true;
-            this.bfrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBoxControl;
+            this.bfrSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.bfrSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // ithSketchviewUserControl
@@ -180,7 +180,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ithSketchviewUserControl.Name = "ithSketchviewUserControl";
             this.ithSketchviewUserControl.Value = "";
             this.ithSketchviewUserControl.ValueControlEnabled = true;
-            this.ithSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericTextBoxControl;
+            this.ithSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.ithSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // picAdvancedSettings
@@ -268,7 +268,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.enuSketchviewUserControl.Name = "enuSketchviewUserControl";
             this.enuSketchviewUserControl.Value = "";
             this.enuSketchviewUserControl.ValueControlEnabled = true;
-            this.enuSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBoxControl;
+            this.enuSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.enuSketchviewUserControl.ValueControlWidth = 0F;
             // 
             // label4

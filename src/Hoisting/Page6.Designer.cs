@@ -69,7 +69,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ithSketchviewUserControl.Name = "ithSketchviewUserControl";
             this.ithSketchviewUserControl.Value = "";
             this.ithSketchviewUserControl.ValueControlEnabled = true;
-            this.ithSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.ithSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.ithSketchviewUserControl.ValueControlWidth = 70;
             // 
             // lblMotorThermalCurrentInfo

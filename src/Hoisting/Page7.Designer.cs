@@ -339,7 +339,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.blcSketchviewUserControl.Name = "blcSketchviewUserControl";
             this.blcSketchviewUserControl.Value = "";
             this.blcSketchviewUserControl.ValueControlEnabled = true;
-            this.blcSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.blcSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.blcSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // grpInputSettings
@@ -370,7 +370,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ao1SketchviewUserControl.Name = "ao1SketchviewUserControl";
             this.ao1SketchviewUserControl.Value = "";
             this.ao1SketchviewUserControl.ValueControlEnabled = true;
-            this.ao1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.ao1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ao1SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // ai2aSketchviewUserControl
@@ -385,7 +385,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ai2aSketchviewUserControl.Name = "ai2aSketchviewUserControl";
             this.ai2aSketchviewUserControl.Value = "";
             this.ai2aSketchviewUserControl.ValueControlEnabled = true;
-            this.ai2aSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.ai2aSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ai2aSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // ai1aSketchviewUserControl
@@ -400,7 +400,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.ai1aSketchviewUserControl.Name = "ai1aSketchviewUserControl";
             this.ai1aSketchviewUserControl.Value = "";
             this.ai1aSketchviewUserControl.ValueControlEnabled = true;
-            this.ai1aSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.ai1aSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ai1aSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // r2SketchviewUserControl
@@ -415,7 +415,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.r2SketchviewUserControl.Name = "r2SketchviewUserControl";
             this.r2SketchviewUserControl.Value = "";
             this.r2SketchviewUserControl.ValueControlEnabled = true;
-            this.r2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.r2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.r2SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // r1SketchviewUserControl
@@ -430,7 +430,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.r1SketchviewUserControl.Name = "r1SketchviewUserControl";
             this.r1SketchviewUserControl.Value = "";
             this.r1SketchviewUserControl.ValueControlEnabled = true;
-            this.r1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.r1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.r1SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // etfSketchviewUserControl
@@ -445,7 +445,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.etfSketchviewUserControl.Name = "etfSketchviewUserControl";
             this.etfSketchviewUserControl.Value = "";
             this.etfSketchviewUserControl.ValueControlEnabled = true;
-            this.etfSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.etfSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.etfSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // rrsSketchviewUserControl
@@ -460,7 +460,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.rrsSketchviewUserControl.Name = "rrsSketchviewUserControl";
             this.rrsSketchviewUserControl.Value = "";
             this.rrsSketchviewUserControl.ValueControlEnabled = true;
-            this.rrsSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.rrsSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.rrsSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // frdSketchviewUserControl
@@ -475,7 +475,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.frdSketchviewUserControl.Name = "frdSketchviewUserControl";
             this.frdSketchviewUserControl.Value = "";
             this.frdSketchviewUserControl.ValueControlEnabled = true;
-            this.frdSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.frdSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.frdSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // rsfSketchviewUserControl
@@ -490,7 +490,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.rsfSketchviewUserControl.Name = "rsfSketchviewUserControl";
             this.rsfSketchviewUserControl.Value = "";
             this.rsfSketchviewUserControl.ValueControlEnabled = true;
-            this.rsfSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.rsfSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.rsfSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // toolTip

@@ -120,7 +120,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.brhSketchviewUserControl.Name = "brhSketchviewUserControl";
             this.brhSketchviewUserControl.Value = "";
             this.brhSketchviewUserControl.ValueControlEnabled = true;
-            this.brhSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Label;
+            this.brhSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.brhSketchviewUserControl.ValueControlWidth = 70;
             // 
             // lblMotorBrakeType
@@ -167,7 +167,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.betSketchviewUserControl.Name = "betSketchviewUserControl";
             this.betSketchviewUserControl.Value = "";
             this.betSketchviewUserControl.ValueControlEnabled = true;
-            this.betSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Label;
+            this.betSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.betSketchviewUserControl.ValueControlWidth = 70;
             // 
             // brtSketchviewUserControl
@@ -182,7 +182,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.brtSketchviewUserControl.Name = "brtSketchviewUserControl";
             this.brtSketchviewUserControl.Value = "";
             this.brtSketchviewUserControl.ValueControlEnabled = true;
-            this.brtSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Label;
+            this.brtSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.brtSketchviewUserControl.ValueControlWidth = 70;
             // 
             // bciSketchviewUserControl
@@ -197,7 +197,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.bciSketchviewUserControl.Name = "bciSketchviewUserControl";
             this.bciSketchviewUserControl.Value = "";
             this.bciSketchviewUserControl.ValueControlEnabled = true;
-            this.bciSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.bciSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.bciSketchviewUserControl.ValueControlWidth = 70;
             // 
             // lblBRHSecurityInfo

@@ -96,7 +96,7 @@ namespace ATV71SketchviewHMI.PID
          this.cfgSketchviewUserControl.Name = "cfgSketchviewUserControl";
          this.cfgSketchviewUserControl.Value = "";
          this.cfgSketchviewUserControl.ValueControlEnabled = true;
-         this.cfgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Enum;
+         this.cfgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
          this.cfgSketchviewUserControl.ValueControlWidth = 0F;
          // 
          // panelConfirmButton

@@ -214,7 +214,7 @@ namespace ATV71SketchviewHMI.PID
             this.pauSketchviewUserControl.Name = "pauSketchviewUserControl";
             this.pauSketchviewUserControl.Value = "";
             this.pauSketchviewUserControl.ValueControlEnabled = true;
-            this.pauSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.pauSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.pauSketchviewUserControl.ValueControlWidth = 110F;
             // 
             // lblSpeedReference

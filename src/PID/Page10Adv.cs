@@ -127,7 +127,7 @@ namespace ATV71SketchviewHMI.PID
             this.r2SketchviewUserControl.Name = "r2SketchviewUserControl";
             this.r2SketchviewUserControl.Value = "";
             this.r2SketchviewUserControl.ValueControlEnabled = true;
-            this.r2SketchviewUserControl.ValueControlType = ValueControlType.Enum;
+            this.r2SketchviewUserControl.ValueControlType = ValueControlType.Combo;
             this.r2SketchviewUserControl.ValueControlWidth = 95f;
             manager.ApplyResources(this.lblR2Info, "lblR2Info");
             this.lblR2Info.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
@@ -158,7 +158,7 @@ namespace ATV71SketchviewHMI.PID
             this.pahSketchviewUserControl.Name = "pahSketchviewUserControl";
             this.pahSketchviewUserControl.Value = "";
             this.pahSketchviewUserControl.ValueControlEnabled = true;
-            this.pahSketchviewUserControl.ValueControlType = ValueControlType.Text;
+            this.pahSketchviewUserControl.ValueControlType = ValueControlType.Numeric;
             this.pahSketchviewUserControl.ValueControlWidth = 95f;
             this.perSketchviewUserControl.EnumItems = (Collection<string>) manager.GetObject("perSketchviewUserControl.EnumItems");
             manager.ApplyResources(this.perSketchviewUserControl, "perSketchviewUserControl");
@@ -170,7 +170,7 @@ namespace ATV71SketchviewHMI.PID
             this.perSketchviewUserControl.Name = "perSketchviewUserControl";
             this.perSketchviewUserControl.Value = "";
             this.perSketchviewUserControl.ValueControlEnabled = true;
-            this.perSketchviewUserControl.ValueControlType = ValueControlType.Text;
+            this.perSketchviewUserControl.ValueControlType = ValueControlType.Numeric;
             this.perSketchviewUserControl.ValueControlWidth = 95f;
             this.palSketchviewUserControl.EnumItems = (Collection<string>) manager.GetObject("palSketchviewUserControl.EnumItems");
             manager.ApplyResources(this.palSketchviewUserControl, "palSketchviewUserControl");
@@ -182,7 +182,7 @@ namespace ATV71SketchviewHMI.PID
             this.palSketchviewUserControl.Name = "palSketchviewUserControl";
             this.palSketchviewUserControl.Value = "";
             this.palSketchviewUserControl.ValueControlEnabled = true;
-            this.palSketchviewUserControl.ValueControlType = ValueControlType.Text;
+            this.palSketchviewUserControl.ValueControlType = ValueControlType.Numeric;
             this.palSketchviewUserControl.ValueControlWidth = 95f;
             manager.ApplyResources(this.lblPERInfo, "lblPERInfo");
             this.lblPERInfo.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);

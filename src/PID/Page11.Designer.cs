@@ -185,7 +185,7 @@ namespace ATV71SketchviewHMI.PID
             this.pimSketchviewUserControl.Name = "pimSketchviewUserControl";
             this.pimSketchviewUserControl.Value = "";
             this.pimSketchviewUserControl.ValueControlEnabled = true;
-            this.pimSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.RadioButton;
+            this.pimSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.pimSketchviewUserControl.ValueControlWidth = 90F;
             // 
             // grpPresetSpeed
@@ -222,7 +222,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp2SketchviewUserControl.Name = "sp2SketchviewUserControl";
             this.sp2SketchviewUserControl.Value = "";
             this.sp2SketchviewUserControl.ValueControlEnabled = true;
-            this.sp2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp2SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp3SketchviewUserControl
@@ -237,7 +237,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp3SketchviewUserControl.Name = "sp3SketchviewUserControl";
             this.sp3SketchviewUserControl.Value = "";
             this.sp3SketchviewUserControl.ValueControlEnabled = true;
-            this.sp3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp3SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp4SketchviewUserControl
@@ -252,7 +252,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp4SketchviewUserControl.Name = "sp4SketchviewUserControl";
             this.sp4SketchviewUserControl.Value = "";
             this.sp4SketchviewUserControl.ValueControlEnabled = true;
-            this.sp4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp4SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp9SketchviewUserControl
@@ -267,7 +267,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp9SketchviewUserControl.Name = "sp9SketchviewUserControl";
             this.sp9SketchviewUserControl.Value = "";
             this.sp9SketchviewUserControl.ValueControlEnabled = true;
-            this.sp9SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp9SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp9SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp5SketchviewUserControl
@@ -282,7 +282,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp5SketchviewUserControl.Name = "sp5SketchviewUserControl";
             this.sp5SketchviewUserControl.Value = "";
             this.sp5SketchviewUserControl.ValueControlEnabled = true;
-            this.sp5SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp5SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp5SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp10SketchviewUserControl
@@ -297,7 +297,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp10SketchviewUserControl.Name = "sp10SketchviewUserControl";
             this.sp10SketchviewUserControl.Value = "";
             this.sp10SketchviewUserControl.ValueControlEnabled = true;
-            this.sp10SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp10SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp10SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp6SketchviewUserControl
@@ -312,7 +312,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp6SketchviewUserControl.Name = "sp6SketchviewUserControl";
             this.sp6SketchviewUserControl.Value = "";
             this.sp6SketchviewUserControl.ValueControlEnabled = true;
-            this.sp6SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp6SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp6SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp11SketchviewUserControl
@@ -327,7 +327,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp11SketchviewUserControl.Name = "sp11SketchviewUserControl";
             this.sp11SketchviewUserControl.Value = "";
             this.sp11SketchviewUserControl.ValueControlEnabled = true;
-            this.sp11SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp11SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp11SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp7SketchviewUserControl
@@ -342,7 +342,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp7SketchviewUserControl.Name = "sp7SketchviewUserControl";
             this.sp7SketchviewUserControl.Value = "";
             this.sp7SketchviewUserControl.ValueControlEnabled = true;
-            this.sp7SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp7SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp7SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp12SketchviewUserControl
@@ -357,7 +357,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp12SketchviewUserControl.Name = "sp12SketchviewUserControl";
             this.sp12SketchviewUserControl.Value = "";
             this.sp12SketchviewUserControl.ValueControlEnabled = true;
-            this.sp12SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp12SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp12SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp8SketchviewUserControl
@@ -372,7 +372,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp8SketchviewUserControl.Name = "sp8SketchviewUserControl";
             this.sp8SketchviewUserControl.Value = "";
             this.sp8SketchviewUserControl.ValueControlEnabled = true;
-            this.sp8SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp8SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp8SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp13SketchviewUserControl
@@ -387,7 +387,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp13SketchviewUserControl.Name = "sp13SketchviewUserControl";
             this.sp13SketchviewUserControl.Value = "";
             this.sp13SketchviewUserControl.ValueControlEnabled = true;
-            this.sp13SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp13SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp13SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp16SketchviewUserControl
@@ -402,7 +402,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp16SketchviewUserControl.Name = "sp16SketchviewUserControl";
             this.sp16SketchviewUserControl.Value = "";
             this.sp16SketchviewUserControl.ValueControlEnabled = true;
-            this.sp16SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp16SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp16SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp14SketchviewUserControl
@@ -417,7 +417,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp14SketchviewUserControl.Name = "sp14SketchviewUserControl";
             this.sp14SketchviewUserControl.Value = "";
             this.sp14SketchviewUserControl.ValueControlEnabled = true;
-            this.sp14SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp14SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp14SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // sp15SketchviewUserControl
@@ -432,7 +432,7 @@ namespace ATV71SketchviewHMI.PID
             this.sp15SketchviewUserControl.Name = "sp15SketchviewUserControl";
             this.sp15SketchviewUserControl.Value = "";
             this.sp15SketchviewUserControl.ValueControlEnabled = true;
-            this.sp15SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Edit;
+            this.sp15SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.sp15SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // rdoPIM_Yes
@@ -465,7 +465,7 @@ namespace ATV71SketchviewHMI.PID
             this.ps2SketchviewUserControl.Name = "ps2SketchviewUserControl";
             this.ps2SketchviewUserControl.Value = "";
             this.ps2SketchviewUserControl.ValueControlEnabled = true;
-            this.ps2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.RadioButton;
+            this.ps2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps2SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // ps8SketchviewUserControl
@@ -480,7 +480,7 @@ namespace ATV71SketchviewHMI.PID
             this.ps8SketchviewUserControl.Name = "ps8SketchviewUserControl";
             this.ps8SketchviewUserControl.Value = "";
             this.ps8SketchviewUserControl.ValueControlEnabled = true;
-            this.ps8SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.RadioButton;
+            this.ps8SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps8SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // ps4SketchviewUserControl
@@ -495,7 +495,7 @@ namespace ATV71SketchviewHMI.PID
             this.ps4SketchviewUserControl.Name = "ps4SketchviewUserControl";
             this.ps4SketchviewUserControl.Value = "";
             this.ps4SketchviewUserControl.ValueControlEnabled = true;
-            this.ps4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.RadioButton;
+            this.ps4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps4SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // ps16SketchviewUserControl
@@ -510,7 +510,7 @@ namespace ATV71SketchviewHMI.PID
             this.ps16SketchviewUserControl.Name = "ps16SketchviewUserControl";
             this.ps16SketchviewUserControl.Value = "";
             this.ps16SketchviewUserControl.ValueControlEnabled = true;
-            this.ps16SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.RadioButton;
+            this.ps16SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps16SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // rdoPIM_No

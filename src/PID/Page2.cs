@@ -202,7 +202,7 @@ namespace ATV71SketchviewHMI.PID
             piaSketchviewUserControl.Name = "piaSketchviewUserControl";
             piaSketchviewUserControl.Value = "";
             piaSketchviewUserControl.ValueControlEnabled = true;
-            piaSketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            piaSketchviewUserControl.ValueControlType = ValueControlType.Combo;
             piaSketchviewUserControl.ValueControlWidth = 0f;
             // 
             // txtRP
@@ -238,7 +238,7 @@ namespace ATV71SketchviewHMI.PID
             ai3aSketchviewUserControl.Name = "ai3aSketchviewUserControl";
             ai3aSketchviewUserControl.Value = "";
             ai3aSketchviewUserControl.ValueControlEnabled = true;
-            ai3aSketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            ai3aSketchviewUserControl.ValueControlType = ValueControlType.Combo;
             ai3aSketchviewUserControl.ValueControlWidth = 0f;
             // 
             // ai4aSketchviewUserControl
@@ -253,7 +253,7 @@ namespace ATV71SketchviewHMI.PID
             ai4aSketchviewUserControl.Name = "ai4aSketchviewUserControl";
             ai4aSketchviewUserControl.Value = "";
             ai4aSketchviewUserControl.ValueControlEnabled = true;
-            ai4aSketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            ai4aSketchviewUserControl.ValueControlType = ValueControlType.Combo;
             ai4aSketchviewUserControl.ValueControlWidth = 0f;
             // 
             // ai1aSketchviewUserControl
@@ -268,7 +268,7 @@ namespace ATV71SketchviewHMI.PID
             ai1aSketchviewUserControl.Name = "ai1aSketchviewUserControl";
             ai1aSketchviewUserControl.Value = "";
             ai1aSketchviewUserControl.ValueControlEnabled = true;
-            ai1aSketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            ai1aSketchviewUserControl.ValueControlType = ValueControlType.Combo;
             ai1aSketchviewUserControl.ValueControlWidth = 0f;
             // 
             // ai2aSketchviewUserControl
@@ -283,7 +283,7 @@ namespace ATV71SketchviewHMI.PID
             ai2aSketchviewUserControl.Name = "ai2aSketchviewUserControl";
             ai2aSketchviewUserControl.Value = "";
             ai2aSketchviewUserControl.ValueControlEnabled = true;
-            ai2aSketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            ai2aSketchviewUserControl.ValueControlType = ValueControlType.Combo;
             ai2aSketchviewUserControl.ValueControlWidth = 0f;
             // 
             // aic1SketchviewUserControl
@@ -298,7 +298,7 @@ namespace ATV71SketchviewHMI.PID
             aic1SketchviewUserControl.Name = "aic1SketchviewUserControl";
             aic1SketchviewUserControl.Value = "";
             aic1SketchviewUserControl.ValueControlEnabled = true;
-            aic1SketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            aic1SketchviewUserControl.ValueControlType = ValueControlType.Combo;
             aic1SketchviewUserControl.ValueControlWidth = 0f;
             // 
             // pifSketchviewUserControl
@@ -313,7 +313,7 @@ namespace ATV71SketchviewHMI.PID
             pifSketchviewUserControl.Name = "pifSketchviewUserControl";
             pifSketchviewUserControl.Value = "";
             pifSketchviewUserControl.ValueControlEnabled = true;
-            pifSketchviewUserControl.ValueControlType = ValueControlType.ComboBox;
+            pifSketchviewUserControl.ValueControlType = ValueControlType.Combo;
             pifSketchviewUserControl.ValueControlWidth = 0f;
             // 
             // txtAI2

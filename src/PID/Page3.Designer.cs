@@ -86,7 +86,7 @@ namespace ATV71SketchviewHMI.PID
             this.pif2SketchviewUserControl.Name = "pif2SketchviewUserControl";
             this.pif2SketchviewUserControl.Value = "";
             this.pif2SketchviewUserControl.ValueControlEnabled = true;
-            this.pif2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.pif2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.pif2SketchviewUserControl.ValueControlWidth = 75F;
             // 
             // pif1SketchviewUserControl
@@ -101,7 +101,7 @@ namespace ATV71SketchviewHMI.PID
             this.pif1SketchviewUserControl.Name = "pif1SketchviewUserControl";
             this.pif1SketchviewUserControl.Value = "";
             this.pif1SketchviewUserControl.ValueControlEnabled = true;
-            this.pif1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.pif1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.pif1SketchviewUserControl.ValueControlWidth = 75F;
             // 
             // pip1SketchviewUserControl
@@ -116,7 +116,7 @@ namespace ATV71SketchviewHMI.PID
             this.pip1SketchviewUserControl.Name = "pip1SketchviewUserControl";
             this.pip1SketchviewUserControl.Value = "";
             this.pip1SketchviewUserControl.ValueControlEnabled = true;
-            this.pip1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.pip1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.pip1SketchviewUserControl.ValueControlWidth = 75F;
             // 
             // pip2SketchviewUserControl
@@ -131,7 +131,7 @@ namespace ATV71SketchviewHMI.PID
             this.pip2SketchviewUserControl.Name = "pip2SketchviewUserControl";
             this.pip2SketchviewUserControl.Value = "";
             this.pip2SketchviewUserControl.ValueControlEnabled = true;
-            this.pip2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.pip2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.pip2SketchviewUserControl.ValueControlWidth = 75F;
             // 
             // cPanelInfo

@@ -518,7 +518,7 @@ namespace ATV71SketchviewHMI.PID
             this.rpiSketchviewUserControl.Name = "rpiSketchviewUserControl";
             this.rpiSketchviewUserControl.Value = "";
             this.rpiSketchviewUserControl.ValueControlEnabled = true;
-            this.rpiSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.UInt16;
+            this.rpiSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rpiSketchviewUserControl.ValueControlWidth = 60F;
             // 
             // picPR4
@@ -632,7 +632,7 @@ namespace ATV71SketchviewHMI.PID
             this.pr4SketchviewUserControl.Name = "pr4SketchviewUserControl";
             this.pr4SketchviewUserControl.Value = "";
             this.pr4SketchviewUserControl.ValueControlEnabled = true;
-            this.pr4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Enumeration;
+            this.pr4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.pr4SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // pr2SketchviewUserControl
@@ -647,7 +647,7 @@ namespace ATV71SketchviewHMI.PID
             this.pr2SketchviewUserControl.Name = "pr2SketchviewUserControl";
             this.pr2SketchviewUserControl.Value = "";
             this.pr2SketchviewUserControl.ValueControlEnabled = true;
-            this.pr2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Enumeration;
+            this.pr2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.pr2SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // rp2SketchviewUserControl
@@ -662,7 +662,7 @@ namespace ATV71SketchviewHMI.PID
             this.rp2SketchviewUserControl.Name = "rp2SketchviewUserControl";
             this.rp2SketchviewUserControl.Value = "";
             this.rp2SketchviewUserControl.ValueControlEnabled = true;
-            this.rp2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.UInt16;
+            this.rp2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rp2SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // rp3SketchviewUserControl
@@ -677,7 +677,7 @@ namespace ATV71SketchviewHMI.PID
             this.rp3SketchviewUserControl.Name = "rp3SketchviewUserControl";
             this.rp3SketchviewUserControl.Value = "";
             this.rp3SketchviewUserControl.ValueControlEnabled = true;
-            this.rp3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.UInt16;
+            this.rp3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rp3SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // rp4SketchviewUserControl
@@ -692,7 +692,7 @@ namespace ATV71SketchviewHMI.PID
             this.rp4SketchviewUserControl.Name = "rp4SketchviewUserControl";
             this.rp4SketchviewUserControl.Value = "";
             this.rp4SketchviewUserControl.ValueControlEnabled = true;
-            this.rp4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.UInt16;
+            this.rp4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rp4SketchviewUserControl.ValueControlWidth = 60F;
             // 
             // panel1
@@ -723,7 +723,7 @@ namespace ATV71SketchviewHMI.PID
             this.piiSketchviewUserControl.Name = "piiSketchviewUserControl";
             this.piiSketchviewUserControl.Value = "";
             this.piiSketchviewUserControl.ValueControlEnabled = true;
-            this.piiSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Enumeration;
+            this.piiSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.piiSketchviewUserControl.ValueControlWidth = 60F;
             // 
             // lblPIIYes

@@ -80,7 +80,7 @@ namespace ATV71SketchviewHMI.PID
             this.picSketchviewUserControl.Name = "picSketchviewUserControl";
             this.picSketchviewUserControl.Value = "";
             this.picSketchviewUserControl.ValueControlEnabled = true;
-            this.picSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboBox;
+            this.picSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.picSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // lblPIC_Yes_Help

@@ -273,7 +273,7 @@ namespace ATV71SketchviewHMI.PID
             this.rslSketchviewUserControlDummy.Name = "rslSketchviewUserControlDummy";
             this.rslSketchviewUserControlDummy.Value = "";
             this.rslSketchviewUserControlDummy.ValueControlEnabled = true;
-            this.rslSketchviewUserControlDummy.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.rslSketchviewUserControlDummy.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rslSketchviewUserControlDummy.ValueControlWidth = 75F;
             // 
             // pnlWakeGraph
@@ -416,7 +416,7 @@ namespace ATV71SketchviewHMI.PID
             this.rslSketchviewUserControl.Name = "rslSketchviewUserControl";
             this.rslSketchviewUserControl.Value = "";
             this.rslSketchviewUserControl.ValueControlEnabled = true;
-            this.rslSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.rslSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rslSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // tlsSketchviewUserControl
@@ -431,7 +431,7 @@ namespace ATV71SketchviewHMI.PID
             this.tlsSketchviewUserControl.Name = "tlsSketchviewUserControl";
             this.tlsSketchviewUserControl.Value = "";
             this.tlsSketchviewUserControl.ValueControlEnabled = true;
-            this.tlsSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.TextBox;
+            this.tlsSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.tlsSketchviewUserControl.ValueControlWidth = 70F;
             // 
             // lblTLS0Info

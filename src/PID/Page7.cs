@@ -228,7 +228,7 @@ namespace ATV71SketchviewHMI.PID
             this.rdgSketchviewUserControl.Name = "rdgSketchviewUserControl";
             this.rdgSketchviewUserControl.Value = "";
             this.rdgSketchviewUserControl.ValueControlEnabled = true;
-            this.rdgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.rdgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rdgSketchviewUserControl.ValueControlWidth = 75F;
             this.rdgSketchviewUserControl.Leave += new System.EventHandler(this.OnRxSketchviewUserControlLeave);
             // 
@@ -244,7 +244,7 @@ namespace ATV71SketchviewHMI.PID
             this.rigSketchviewUserControl.Name = "rigSketchviewUserControl";
             this.rigSketchviewUserControl.Value = "";
             this.rigSketchviewUserControl.ValueControlEnabled = true;
-            this.rigSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.rigSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rigSketchviewUserControl.ValueControlWidth = 75F;
             this.rigSketchviewUserControl.Leave += new System.EventHandler(this.OnRxSketchviewUserControlLeave);
             // 
@@ -267,7 +267,7 @@ namespace ATV71SketchviewHMI.PID
             this.rpgSketchviewUserControl.Name = "rpgSketchviewUserControl";
             this.rpgSketchviewUserControl.Value = "";
             this.rpgSketchviewUserControl.ValueControlEnabled = true;
-            this.rpgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Text;
+            this.rpgSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.rpgSketchviewUserControl.ValueControlWidth = 75F;
             this.rpgSketchviewUserControl.Leave += new System.EventHandler(this.OnRxSketchviewUserControlLeave);
             // 

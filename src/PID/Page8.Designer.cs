@@ -113,7 +113,7 @@ namespace ATV71SketchviewHMI.PID
             this.prpSketchviewUserControl.Name = "prpSketchviewUserControl";
             this.prpSketchviewUserControl.Value = "";
             this.prpSketchviewUserControl.ValueControlEnabled = true;
-            this.prpSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericUpDown;
+            this.prpSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.prpSketchviewUserControl.ValueControlWidth = 65F;
             // 
             // lblPRP
@@ -202,7 +202,7 @@ namespace ATV71SketchviewHMI.PID
             this.polSketchviewUserControl.Name = "polSketchviewUserControl";
             this.polSketchviewUserControl.Value = "";
             this.polSketchviewUserControl.ValueControlEnabled = true;
-            this.polSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericUpDown;
+            this.polSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.polSketchviewUserControl.ValueControlWidth = 55F;
             // 
             // pohSketchviewUserControl
@@ -217,7 +217,7 @@ namespace ATV71SketchviewHMI.PID
             this.pohSketchviewUserControl.Name = "pohSketchviewUserControl";
             this.pohSketchviewUserControl.Value = "";
             this.pohSketchviewUserControl.ValueControlEnabled = true;
-            this.pohSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.NumericUpDown;
+            this.pohSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Numeric;
             this.pohSketchviewUserControl.ValueControlWidth = 55F;
             // 
             // grpDiagram

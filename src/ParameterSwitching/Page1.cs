@@ -1157,8 +1157,8 @@ namespace ATV71SketchviewHMI.ParameterSwitching
                 {
                     // Enum items are only replaced when both sides are enums and the lists differ,
                     // so a plain value update keeps the current list.
-                    if (controlInfo.ValueControlType == ValueControlType.Enum
-                        && control.ValueControlType == ValueControlType.Enum
+                    if (controlInfo.ValueControlType == ValueControlType.Combo
+                        && control.ValueControlType == ValueControlType.Combo
                         && !Utilities.AreEnumItemsEqual(control.EnumItems, controlInfo.EnumItems))
                     {
                         control.EnumItems = controlInfo.EnumItems;
@@ -2651,7 +2651,7 @@ namespace ATV71SketchviewHMI.ParameterSwitching
             this.cha1SketchviewUserControl.Name = "cha1SketchviewUserControl";
             this.cha1SketchviewUserControl.Value = "";
             this.cha1SketchviewUserControl.ValueControlEnabled = true;
-            this.cha1SketchviewUserControl.ValueControlType = ValueControlType.Enum;
+            this.cha1SketchviewUserControl.ValueControlType = ValueControlType.Combo;
             this.cha1SketchviewUserControl.ValueControlWidth = 80F;
             //
             // cha2SketchviewUserControl
@@ -2666,7 +2666,7 @@ namespace ATV71SketchviewHMI.ParameterSwitching
             this.cha2SketchviewUserControl.Name = "cha2SketchviewUserControl";
             this.cha2SketchviewUserControl.Value = "";
             this.cha2SketchviewUserControl.ValueControlEnabled = true;
-            this.cha2SketchviewUserControl.ValueControlType = ValueControlType.Enum;
+            this.cha2SketchviewUserControl.ValueControlType = ValueControlType.Combo;
             this.cha2SketchviewUserControl.ValueControlWidth = 80F;
             //
             // ftdSketchviewUserControl2

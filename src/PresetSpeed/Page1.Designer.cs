@@ -609,7 +609,7 @@ namespace ATV71SketchviewHMI.PresetSpeed
             this.ps2SketchviewUserControl.Name = "ps2SketchviewUserControl";
             this.ps2SketchviewUserControl.Value = "";
             this.ps2SketchviewUserControl.ValueControlEnabled = true;
-            this.ps2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboReadonly;
+            this.ps2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps2SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // ps8SketchviewUserControl
@@ -624,7 +624,7 @@ namespace ATV71SketchviewHMI.PresetSpeed
             this.ps8SketchviewUserControl.Name = "ps8SketchviewUserControl";
             this.ps8SketchviewUserControl.Value = "";
             this.ps8SketchviewUserControl.ValueControlEnabled = true;
-            this.ps8SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboReadonly;
+            this.ps8SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps8SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // ps4SketchviewUserControl
@@ -639,7 +639,7 @@ namespace ATV71SketchviewHMI.PresetSpeed
             this.ps4SketchviewUserControl.Name = "ps4SketchviewUserControl";
             this.ps4SketchviewUserControl.Value = "";
             this.ps4SketchviewUserControl.ValueControlEnabled = true;
-            this.ps4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboReadonly;
+            this.ps4SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps4SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // ps16SketchviewUserControl
@@ -654,7 +654,7 @@ namespace ATV71SketchviewHMI.PresetSpeed
             this.ps16SketchviewUserControl.Name = "ps16SketchviewUserControl";
             this.ps16SketchviewUserControl.Value = "";
             this.ps16SketchviewUserControl.ValueControlEnabled = true;
-            this.ps16SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ComboReadonly;
+            this.ps16SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.Combo;
             this.ps16SketchviewUserControl.ValueControlWidth = 70F;
             // 
             // Page1
