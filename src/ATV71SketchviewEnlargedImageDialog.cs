@@ -40,13 +40,13 @@ namespace ATV71SketchviewHMI
             this.Name = "ATV71SketchviewEnlargedImageDialog";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.Igmore;
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.Igmore;
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.Igmore;
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.ResumeLayout(false);
 		}
 

@@ -458,13 +458,13 @@ namespace ATV71SketchviewHMI
             this.Name = "ParamSelectionDialog";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = OperationValue.Get;
+            this.PSBackColor.Operation = OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = OperationValue.Get;
+            this.PSVisible.Operation = OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = OperationValue.Get;
+            this.PSWidgetIdentifer.Operation = OperationValue.None;
             ((System.ComponentModel.ISupportInitialize)(this.treeView)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();

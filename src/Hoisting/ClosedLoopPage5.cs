@@ -204,13 +204,13 @@ namespace ATV71SketchviewHMI.Hoisting
             this.Name = "ClosedLoopPage5";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.NoOperation;
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.NoOperation;
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.NoOperation;
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.grpEncoderCheck.ResumeLayout(false);
             this.grpEncoderCheck.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.picEncoderCheckStep2)).EndInit();

@@ -153,13 +153,13 @@ namespace ATV71SketchviewHMI.Hoisting
             this.Name = "Page10";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.SET;
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.SET;
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.SET;
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.grpOptimization.ResumeLayout(false);
             this.flowLayoutPanel.ResumeLayout(false);
             this.pnlMotorSlipping.ResumeLayout(false);

@@ -73,13 +73,13 @@ namespace ATV71SketchviewHMI.Hoisting
             this.Name = "Page10_Motorslip";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.GetOperation;
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.GetOperation;
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.GetOperation;
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.grpMotorSlip.ResumeLayout(false);
             this.grpMotorSlip.PerformLayout();
             this.ResumeLayout(false);

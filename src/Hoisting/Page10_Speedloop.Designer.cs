@@ -110,13 +110,13 @@ namespace ATV71SketchviewHMI.Hoisting
             this.Name = "Page10_Speedloop";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.ReadOnly;
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.ReadOnly;
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.ReadOnly;
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.grpCompareScopeTrace.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.picCompareScopeTrace)).EndInit();
             this.ResumeLayout(false);

@@ -104,13 +104,13 @@ namespace ATV71SketchviewHMI.Hoisting
             Name = "Page12";
             PSBackColor.AttributeName = "";
             PSBackColor.AttributeType = "";
-            PSBackColor.Operation = default(OperationValue);
+            PSBackColor.Operation = OperationValue.None;
             PSVisible.AttributeName = "";
             PSVisible.AttributeType = "";
-            PSVisible.Operation = default(OperationValue);
+            PSVisible.Operation = OperationValue.None;
             PSWidgetIdentifer.AttributeName = "";
             PSWidgetIdentifer.AttributeType = "";
-            PSWidgetIdentifer.Operation = default(OperationValue);
+            PSWidgetIdentifer.Operation = OperationValue.None;
             grpParametersValue.ResumeLayout(false);
             grpParametersValue.PerformLayout();
             cPanelInfo.ResumeLayout(false);

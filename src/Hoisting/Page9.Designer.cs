@@ -185,13 +185,13 @@ namespace ATV71SketchviewHMI.Hoisting
             this.Name = "Page9";
             this.PSBackColor.AttributeName = "";
             this.PSBackColor.AttributeType = "";
-            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.OPERATION_NONE;
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSVisible.AttributeName = "";
             this.PSVisible.AttributeType = "";
-            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.OPERATION_NONE;
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.PSWidgetIdentifer.AttributeName = "";
             this.PSWidgetIdentifer.AttributeType = "";
-            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.OPERATION_NONE;
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             ((System.ComponentModel.ISupportInitialize)(this.picBullet2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBullet3_2)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.picBullet3_1)).EndInit();

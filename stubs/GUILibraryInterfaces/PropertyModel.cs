@@ -7,21 +7,7 @@ namespace GUILibraryInterfaces.Common.PropertyModel
     /// </summary>
     public enum OperationValue
     {
-        None,
-        AND,
-        AssignWrite,
-        Equal,
-        Equals,
-        Get,
-        GetOperation,
-        Igmore,
-        NoOperation,
-        OPERATION_NONE,
-        ReadOnly,
-        SET,
-        Set,
-        SetValue,
-        Write
+        None
     }
 
     /// <summary>
