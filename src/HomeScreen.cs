@@ -122,7 +122,7 @@ namespace ATV71SketchviewHMI
             {
                 string Message = "Catchon the fly is not supported for this firmware version";
                 FunctionsManagerBrick functionManager = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>(kernel.DomainId + "#FunctionModule#FunctionModule.DD.UserFunctions");
-                MsgConf msgConf = new MsgConf(MsgIco.INFORMATION, MsgStyle.UNICODE, MsgBt.OK, Properties.Resources.MacroConfiguration);
+                MsgConf msgConf = new MsgConf(MsgIco.INFORMATION, MsgStyle.UNICODE, MsgBt.BUTTONOK, Properties.Resources.MacroConfiguration);
                 functionManager.DisplayMessageDialogBox(msgConf, new List<string>() { Message });
             }
             else

@@ -31,7 +31,6 @@ namespace DD.FM
     /// </summary>
     public enum MsgBt
     {
-        OK,
         BUTTONOK
     }
 
