@@ -8,7 +8,6 @@ using ATV71SketchviewHMI.Properties;
 using ATV71SketchviewHMIControls;
 using ATV71SketchviewHMIControls.CustomControls;
 using DD.FM;
-using EventArgs = ATV71SketchviewCommon.EventArgs<string>;
 
 namespace ATV71SketchviewHMI
 {
@@ -362,8 +361,8 @@ namespace ATV71SketchviewHMI
                     // UnbindEventHandlers mirrors this test.
                     if (svuc.ValueControlType == ValueControlType.Numeric)
                     {
-                        svuc.NumericIncremented += new EventHandler<EventArgs>(this.OnSketchviewControl_NumericIncremented);
-                        svuc.NumericDecremented += new EventHandler<EventArgs>(this.OnSketchviewControl_NumericDecremented);
+                        svuc.NumericIncremented += new EventHandler<EventArgs<string>>(this.OnSketchviewControl_NumericIncremented);
+                        svuc.NumericDecremented += new EventHandler<EventArgs<string>>(this.OnSketchviewControl_NumericDecremented);
                         svuc.ControlNotValidatedChanged += new EventHandler<System.EventArgs>(this.OnSketchviewControl_ControlNotValidatedChanged);
                     }
                 }
@@ -714,7 +713,7 @@ namespace ATV71SketchviewHMI
         /// Sends the current text to the presenter, which returns the stepped value. The cached
         /// controlInfo.Value is overwritten with the pre-step value, not the result.
         /// </summary>
-        protected void OnSketchviewControl_NumericIncremented(object sender, EventArgs e)
+        protected void OnSketchviewControl_NumericIncremented(object sender, EventArgs<string> e)
         {
             SketchviewUserControl suc;
             SketchviewControlInfo controlInfo;
@@ -727,7 +726,7 @@ namespace ATV71SketchviewHMI
             }
         }
 
-        protected void OnSketchviewControl_NumericDecremented(object sender, EventArgs e)
+        protected void OnSketchviewControl_NumericDecremented(object sender, EventArgs<string> e)
         {
             SketchviewUserControl suc;
             SketchviewControlInfo controlInfo;
@@ -962,8 +961,8 @@ namespace ATV71SketchviewHMI
 
                     if (suc.ValueControlType == ValueControlType.Numeric)
                     {
-                        suc.NumericIncremented -= new EventHandler<EventArgs>(this.OnSketchviewControl_NumericIncremented);
-                        suc.NumericDecremented -= new EventHandler<EventArgs>(this.OnSketchviewControl_NumericDecremented);
+                        suc.NumericIncremented -= new EventHandler<EventArgs<string>>(this.OnSketchviewControl_NumericIncremented);
+                        suc.NumericDecremented -= new EventHandler<EventArgs<string>>(this.OnSketchviewControl_NumericDecremented);
                         suc.ControlNotValidatedChanged -= new EventHandler<System.EventArgs>(this.OnSketchviewControl_ControlNotValidatedChanged);
                     }
                 }
