@@ -450,10 +450,10 @@ namespace ATV71SketchviewHMI.ParameterSwitching
                     }
 
                     // Update Adxx parameter Value
-                    SketchviewUserControl parameterSwitchingUserControl = this.GetSketchviewUserControl(assignableParamControl.LinkedParameterName);
+                    SketchviewUserControl adxxUserControl = this.GetSketchviewUserControl(assignableParamControl.LinkedParameterName);
                     // The AD control receives the address the presenter returns for the chosen
                     // label.
-                    parameterSwitchingUserControl.Value = this.hmiPresenter.SendPerformActionRequest("GetAssignedParameterAddress", assignableParamControl.AssignedParameterLabel);
+                    adxxUserControl.Value = this.hmiPresenter.SendPerformActionRequest("GetAssignedParameterAddress", assignableParamControl.AssignedParameterLabel);
 
                     // The presenter is told to drop or register the slot, depending on whether the
                     // choice is the not-assigned text.
@@ -468,7 +468,7 @@ namespace ATV71SketchviewHMI.ParameterSwitching
 
                     // Runs the page's own Validated handler on the AD control, the same handler
                     // attached to editable controls.
-                    this.OnSketchviewControl_Validated(parameterSwitchingUserControl, null);
+                    this.OnSketchviewControl_Validated(adxxUserControl, null);
                 }
             }
         }
@@ -720,64 +720,63 @@ namespace ATV71SketchviewHMI.ParameterSwitching
                     Tag = adxxParameterId,
                 };
 
-                SketchviewUserControl currentControl = newControl;
-                currentControl.EnumItems = controlInfo.EnumItems;
-                currentControl.Value = controlInfo.Value;
-                currentControl.LabelText = string.IsNullOrEmpty(controlInfo.LongLabel)
+                newControl.EnumItems = controlInfo.EnumItems;
+                newControl.Value = controlInfo.Value;
+                newControl.LabelText = string.IsNullOrEmpty(controlInfo.LongLabel)
                                                     ? controlInfo.ParameterCode
                                                     : string.Format("{0} : {1}", controlInfo.ParameterCode, controlInfo.LongLabel);
                 string assignableControlName = Utilities.BuildSxyzControlName(parameterSet, adxxParameterId);
 
                 // An existing key means the control is already on screen with handlers attached.
                 // The new instance is then dropped without being shown or wired.
-                if (!this.parameterSwitchingControls.ContainsKey(currentControl.Name))
+                if (!this.parameterSwitchingControls.ContainsKey(newControl.Name))
                 {
-                    this.parameterSwitchingControls.Add(currentControl.Name, currentControl);
-                    this.AddSketchviewControl(currentControl);
+                    this.parameterSwitchingControls.Add(newControl.Name, newControl);
+                    this.AddSketchviewControl(newControl);
 
                     switch (parameterSet)
                     {
                         case ParameterSet.Set1:
                             //// Adjust location
-                            currentControl.Location = new Point(
+                            newControl.Location = new Point(
                                                         this.pnlParameterSet1.Controls[assignableControlName].Location.X,
                                                         this.pnlParameterSet1.Controls[assignableControlName].Location.Y);
                             // The location is copied from the designer placeholder of the same
                             // slot, so the new control covers that row in the set panel.
-                            this.AddControlToPanel(this.pnlParameterSet1, currentControl);
+                            this.AddControlToPanel(this.pnlParameterSet1, newControl);
 
                             break;
                         case ParameterSet.Set2:
                             //// Adjust location
-                            currentControl.Location = new Point(
+                            newControl.Location = new Point(
                                 this.pnlParameterSet2.Controls[assignableControlName].Location.X,
                                 this.pnlParameterSet2.Controls[assignableControlName].Location.Y);
 
-                            this.AddControlToPanel(this.pnlParameterSet2, currentControl);
+                            this.AddControlToPanel(this.pnlParameterSet2, newControl);
                             break;
                         case ParameterSet.Set3:
                             //// Adjust location
-                            currentControl.Location = new Point(
+                            newControl.Location = new Point(
                                         this.pnlParameterSet3.Controls[assignableControlName].Location.X,
                                         this.pnlParameterSet3.Controls[assignableControlName].Location.Y);
 
-                            this.AddControlToPanel(this.pnlParameterSet3, currentControl);
+                            this.AddControlToPanel(this.pnlParameterSet3, newControl);
                             break;
                     }
 
                     // Each subscription here has a matching unsubscription in
                     // RemoveSwitchingParameterControl.
-                    currentControl.GotFocus += this.OnSketchviewControl_GotFocus;
-                    currentControl.Enter += this.OnSketchviewControl_Enter;
-                    currentControl.Validated += this.OnSketchviewControl_Validated;
+                    newControl.GotFocus += this.OnSketchviewControl_GotFocus;
+                    newControl.Enter += this.OnSketchviewControl_Enter;
+                    newControl.Validated += this.OnSketchviewControl_Validated;
 
                     // Numeric-only handlers are attached only for numeric controls. Removal checks
                     // the same type before detaching them.
-                    if (currentControl.ValueControlType == ValueControlType.Numeric)
+                    if (newControl.ValueControlType == ValueControlType.Numeric)
                     {
-                        currentControl.NumericIncremented += this.OnSketchviewControl_NumericIncremented;
-                        currentControl.NumericDecremented += this.OnSketchviewControl_NumericDecremented;
-                        currentControl.ControlNotValidatedChanged += this.OnSketchviewControl_ControlNotValidatedChanged;
+                        newControl.NumericIncremented += this.OnSketchviewControl_NumericIncremented;
+                        newControl.NumericDecremented += this.OnSketchviewControl_NumericDecremented;
+                        newControl.ControlNotValidatedChanged += this.OnSketchviewControl_ControlNotValidatedChanged;
                     }
                 }
             }
@@ -1056,10 +1055,10 @@ namespace ATV71SketchviewHMI.ParameterSwitching
                 object[] confirmationCandidates = result[0] as object[];
                 if (confirmationCandidates != null && confirmationCandidates.Length > 0)
                 {
-                    List<string> stableList = confirmationCandidates[0] as List<string>;
-                    if (stableList != null)
+                    List<string> selectedParameters = confirmationCandidates[0] as List<string>;
+                    if (selectedParameters != null)
                     {
-                        return stableList;
+                        return selectedParameters;
                     }
                 }
             }
