@@ -127,7 +127,7 @@ namespace ATV71SketchviewHMI.BrakingControl
         private void OnAdvBrakingSequenceParameters_Click(object sender, EventArgs e)
         {
             // The picture and the "click to enlarge" label share this handler.
-            DisplayEnlargedImage("AdvancedBrakeSettings");
+            DisplayEnlargedImage(EnlargedImageIds.AdvancedBrakeSettings);
         }
         #endregion
 

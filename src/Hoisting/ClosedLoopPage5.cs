@@ -270,7 +270,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview page = Wizard.Pages[0] as Sketchview;
             if (page != null)
             {
-                object o = page.GetCustomValue("ClosedLoopActive");
+                object o = page.GetCustomValue(CustomValues.ClosedLoopActive);
                 // If the first page has no boolean "ClosedLoopActive" value, the progress is left
                 // unchanged.
                 if (o != null && o is bool)

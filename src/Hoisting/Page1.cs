@@ -46,7 +46,7 @@ namespace ATV71SketchviewHMI.Hoisting
             this.Image = Resources.Hoisting_White;
             // Clearing the stored choice whenever this page gets context means the operator must
             // pick a loop type again. Until then, OnSetActive keeps Next disabled.
-            this.RemoveCustomValue("ClosedLoopActive");
+            this.RemoveCustomValue(CustomValues.ClosedLoopActive);
         }
 
         /// <summary>
@@ -58,7 +58,7 @@ namespace ATV71SketchviewHMI.Hoisting
             base.OnSetActive(e);
             WizardPage activePage = this.GetActivePage();
             int i = this.Wizard.Pages.IndexOf(activePage);
-            object closedLoopPropVal = this.GetCustomValue("ClosedLoopActive");
+            object closedLoopPropVal = this.GetCustomValue(CustomValues.ClosedLoopActive);
             object closedLoopObj = closedLoopPropVal;
 
             // Only a stored bool counts as a choice. Any other value is handled as no choice.
@@ -120,10 +120,10 @@ namespace ATV71SketchviewHMI.Hoisting
         {
             // The value is added on the first click and overwritten on later clicks, so the key
             // holds only one entry.
-            if (this.GetCustomValue("ClosedLoopActive") == null)
-                this.AddCustomValue("ClosedLoopActive", isClosedLoop);
+            if (this.GetCustomValue(CustomValues.ClosedLoopActive) == null)
+                this.AddCustomValue(CustomValues.ClosedLoopActive, isClosedLoop);
             else
-                this.SetCustomValue("ClosedLoopActive", isClosedLoop);
+                this.SetCustomValue(CustomValues.ClosedLoopActive, isClosedLoop);
 
             //Set active label color indicator
             this.lblClosedLoop.ForeColor = isClosedLoop ? this.activeLoopLabelColor : this.inactiveLoopLabelColor;

@@ -196,7 +196,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview pageZero = Wizard.Pages[0] as Sketchview;
             if (pageZero != null)
             {
-                object objActiveVal = pageZero.GetCustomValue("ClosedLoopActive");
+                object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
                 bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
                 if (isValueUpdated)
                 {
@@ -209,7 +209,7 @@ namespace ATV71SketchviewHMI.Hoisting
 
             if (pageZero != null)
             {
-                object objActiveVal = pageZero.GetCustomValue("ClosedLoopActive");
+                object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
                 bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
                 if (isValueUpdated)
                 {

@@ -50,7 +50,7 @@ namespace ATV71SketchviewHMI.Hoisting
 
             if (sketchview != null)
             {
-                object value = sketchview.GetCustomValue("ClosedLoopActive");
+                object value = sketchview.GetCustomValue(CustomValues.ClosedLoopActive);
                 object valueobj = value;
                 // Progress is only set when page 0 is a Sketchview holding a bool
                 // ClosedLoopActive; otherwise it is left unchanged here.

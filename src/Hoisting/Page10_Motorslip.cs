@@ -58,7 +58,7 @@ namespace ATV71SketchviewHMI.Hoisting
             if (page != null)
             {
                 //check if closed loop or not from the custom value
-                object closedLoopPropVal = page.GetCustomValue("ClosedLoopActive");
+                object closedLoopPropVal = page.GetCustomValue(CustomValues.ClosedLoopActive);
                 object closedLoopObj = closedLoopPropVal;
 
                 if (closedLoopPropVal != null && closedLoopObj is bool)

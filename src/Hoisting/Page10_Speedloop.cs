@@ -42,7 +42,7 @@ namespace ATV71SketchviewHMI.Hoisting
             if (sketchView != null)
             {
                 // The closed loop state stored on the first page decides the page progress
-                object closedLoopActive = sketchView.GetCustomValue("ClosedLoopActive");
+                object closedLoopActive = sketchView.GetCustomValue(CustomValues.ClosedLoopActive);
                 object tracingCheck = closedLoopActive;
                 // A missing or non-bool value leaves the progress unchanged.
                 if (closedLoopActive != null && tracingCheck is Boolean)

@@ -64,7 +64,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview page = (Wizard.Pages[0] as Sketchview);
             if (page != null)
             {
-                var property = page.GetCustomValue("ClosedLoopActive");
+                var property = page.GetCustomValue(CustomValues.ClosedLoopActive);
                 // Only a bool stored on the first page updates the progress bar. A missing or
                 // differently typed value leaves it untouched here.
                 if (property != null && property is bool)

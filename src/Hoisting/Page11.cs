@@ -61,7 +61,7 @@ namespace ATV71SketchviewHMI.Hoisting
             {
                 // Closed-loop state comes from the first page. Without a bool there, progress is
                 // left as the base call set it.
-                object controlLoopObj = pg.GetCustomValue("ClosedLoopActive");
+                object controlLoopObj = pg.GetCustomValue(CustomValues.ClosedLoopActive);
                 object closedLoopValue = controlLoopObj;
                 if (controlLoopObj != null && closedLoopValue is bool)
                 {

@@ -57,7 +57,7 @@ namespace ATV71SketchviewHMI.Hoisting
             var pageOne = Wizard.Pages[0] as Sketchview;
             if (pageOne != null)
             {
-                var addOnPresent = pageOne.GetCustomValue("ClosedLoopActive");
+                var addOnPresent = pageOne.GetCustomValue(CustomValues.ClosedLoopActive);
                 // A missing or non-bool value leaves the radios as the designer set them: open
                 // loop checked, both enabled.
                 if (addOnPresent != null && addOnPresent is bool)

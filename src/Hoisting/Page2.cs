@@ -138,7 +138,7 @@ namespace ATV71SketchviewHMI.Hoisting
             var preMacroPage = this.Wizard.Pages[0] as Sketchview;
             if (preMacroPage != null)
             {
-                var value = preMacroPage.GetCustomValue("ClosedLoopActive");
+                var value = preMacroPage.GetCustomValue(CustomValues.ClosedLoopActive);
                 var isClosedLoop = value as bool?;
                 // Progress changes only when the first page returns a bool for "ClosedLoopActive".
                 // For any other value the progress is left as it was.

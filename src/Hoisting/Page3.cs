@@ -80,7 +80,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview p = Wizard.Pages[0] as Sketchview;
             if (p != null)
             {
-                object closedLoopActive = p.GetCustomValue("ClosedLoopActive");
+                object closedLoopActive = p.GetCustomValue(CustomValues.ClosedLoopActive);
                 if (closedLoopActive != null && closedLoopActive is bool)
                 {
                     // Only the total shrinks here, not the position: with closed loop off, index 2

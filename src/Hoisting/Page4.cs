@@ -358,7 +358,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview pageZero = Wizard.Pages[0] as Sketchview;
             if (pageZero != null)
             {
-                object objActiveVal = pageZero.GetCustomValue("ClosedLoopActive");
+                object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
                 bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
                 if (isValueUpdated)
                 {
@@ -369,7 +369,7 @@ namespace ATV71SketchviewHMI.Hoisting
 
             if (pageZero != null)
             {
-                object objActiveVal = pageZero.GetCustomValue("ClosedLoopActive");
+                object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
                 bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
                 if (isValueUpdated)
                 {
@@ -392,7 +392,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview pageZero = Wizard.Pages[0] as Sketchview;
             if (pageZero != null)
             {
-                object objActiveVal = pageZero.GetCustomValue("ClosedLoopActive");
+                object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
                 bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
                 if (isValueUpdated)
                 {

@@ -71,7 +71,7 @@ namespace ATV71SketchviewHMI.Hoisting
             {
                 // The closed-loop flag is read from the first page. If it is missing or not a
                 // bool, progress stays as the base call left it.
-                object controlLoopObj = pg.GetCustomValue("ClosedLoopActive");
+                object controlLoopObj = pg.GetCustomValue(CustomValues.ClosedLoopActive);
                 object closedLoopValue = controlLoopObj;
                 if (controlLoopObj != null && closedLoopValue is bool)
                 {
@@ -90,7 +90,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview pg = Wizard.Pages[0] as Sketchview;
             if (pg != null)
             {
-                object controlLoopObj = pg.GetCustomValue("ClosedLoopActive");
+                object controlLoopObj = pg.GetCustomValue(CustomValues.ClosedLoopActive);
                 object closedLoopValue = controlLoopObj;
                 if (controlLoopObj != null && closedLoopValue is bool)
                 {

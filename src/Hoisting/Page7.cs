@@ -133,7 +133,7 @@ namespace ATV71SketchviewHMI.Hoisting
             var motorControlPage = (Wizard.Pages[0] as Sketchview);
             if (motorControlPage != null)
             {
-                object value = motorControlPage.GetCustomValue("ClosedLoopActive");
+                object value = motorControlPage.GetCustomValue(CustomValues.ClosedLoopActive);
                 if (value is bool)
                 {
                     var number = (bool)value;

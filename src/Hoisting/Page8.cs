@@ -59,7 +59,7 @@ namespace ATV71SketchviewHMI.Hoisting
             var page1 = Wizard.Pages[0] as Sketchview;
             if (page1 != null)
             {
-                var cloosedLoop = page1.GetCustomValue("ClosedLoopActive");
+                var cloosedLoop = page1.GetCustomValue(CustomValues.ClosedLoopActive);
                 // If the first page is not a Sketchview or the value is not a bool, progress is
                 // not updated.
                 if ((cloosedLoop != null) && (cloosedLoop is bool))

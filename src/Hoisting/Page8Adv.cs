@@ -80,7 +80,7 @@ namespace ATV71SketchviewHMI.Hoisting
             if (defaultSettingsPage != null)
             {
                 // The closed-loop choice is read from the first wizard page, not from this page.
-                closedLoopValue = defaultSettingsPage.GetCustomValue("ClosedLoopActive");
+                closedLoopValue = defaultSettingsPage.GetCustomValue(CustomValues.ClosedLoopActive);
             }
             else
             {
@@ -132,7 +132,7 @@ namespace ATV71SketchviewHMI.Hoisting
         private void OnAdvancedBrakingSequencePictureClick(object sender, EventArgs e)
         {
             // Both the picture and the "click to enlarge" label are wired to this handler.
-            this.DisplayEnlargedImage("AdvancedBrakeSettings");
+            this.DisplayEnlargedImage(EnlargedImageIds.AdvancedBrakeSettings);
         }
 
         #endregion

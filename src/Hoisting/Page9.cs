@@ -49,7 +49,7 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview p = Wizard.Pages[0] as Sketchview;
             if (p != null)
             {
-                object closedLoopActive = p.GetCustomValue("ClosedLoopActive");
+                object closedLoopActive = p.GetCustomValue(CustomValues.ClosedLoopActive);
                 if (closedLoopActive != null && closedLoopActive is bool)
                 {
                     if ((bool)closedLoopActive)

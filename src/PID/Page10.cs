@@ -397,7 +397,7 @@ namespace ATV71SketchviewHMI.PID
         {
             // Both the diagram panel and the enlarge label use this handler, and the argument
             // opens the dialog at the auto/manual section.
-            DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", new object[] { PID_DiagramSection.AutoManual });
+            DisplayComplexDialog(DialogIds.PIDDiagram, new object[] { PID_DiagramSection.AutoManual });
         }
         #endregion
     }

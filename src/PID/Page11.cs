@@ -291,7 +291,7 @@ namespace ATV71SketchviewHMI.PID
         {
             // Opens the enlarged regulator diagram at the preset manual section. The same handler
             // serves both the diagram panel and the 'enlarge' label.
-            this.DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", new object[] { PID_DiagramSection.PresetManual });
+            this.DisplayComplexDialog(DialogIds.PIDDiagram, new object[] { PID_DiagramSection.PresetManual });
         }
         #endregion
     }

@@ -244,7 +244,7 @@ namespace ATV71SketchviewHMI.PID
         private void OnPIDDiagramClick(object sender, EventArgs e)
         {
             // Passes PID_DiagramSection.None, where the scaling page passes Scaling.
-            this.DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", PID_DiagramSection.None);
+            this.DisplayComplexDialog(DialogIds.PIDDiagram, PID_DiagramSection.None);
         }
         #endregion
     }

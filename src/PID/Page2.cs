@@ -657,7 +657,7 @@ namespace ATV71SketchviewHMI.PID
         {
             // Opens the regulator diagram at its feedback section. The lblEnlargeImage label and
             // the diagram panel share this handler.
-            DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", new object[] { PID_DiagramSection.Feedback });
+            DisplayComplexDialog(DialogIds.PIDDiagram, new object[] { PID_DiagramSection.Feedback });
         }
 
         /// <summary>

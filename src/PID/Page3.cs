@@ -84,7 +84,7 @@ namespace ATV71SketchviewHMI.PID
         {
             // Opens the diagram dialog at the Scaling section. The summary page opens the same
             // dialog with None.
-            this.DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", PID_DiagramSection.Scaling);
+            this.DisplayComplexDialog(DialogIds.PIDDiagram, PID_DiagramSection.Scaling);
         }
 
         #endregion

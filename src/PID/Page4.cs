@@ -130,7 +130,7 @@ namespace ATV71SketchviewHMI.PID
         {
             // Opens the PID diagram dialog at its reference section. Clicking either the diagram
             // or the enlarge label leads here.
-            base.DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", PID_DiagramSection.Reference);
+            base.DisplayComplexDialog(DialogIds.PIDDiagram, PID_DiagramSection.Reference);
         }
 
         /// <summary>

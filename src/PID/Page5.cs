@@ -148,7 +148,7 @@ namespace ATV71SketchviewHMI.PID
 
         private void OnPIDDiagramClick(object sender, EventArgs e)
         {
-            DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", PID_DiagramSection.ErrorInversion);
+            DisplayComplexDialog(DialogIds.PIDDiagram, PID_DiagramSection.ErrorInversion);
         }
         #endregion
 

@@ -106,10 +106,7 @@ namespace ATV71SketchviewHMI.PID
         /// </summary>
         private void OnPIDDiagramClick(object sender, EventArgs e)
         {
-            string dialogId = "ATV71SketchviewPIDDiagramDialogId";
-            object[] parameters = new object[1];
-            parameters[0] = PID_DiagramSection.WakeUp;
-            DisplayComplexDialog(dialogId, parameters);
+            DisplayComplexDialog(DialogIds.PIDDiagram, new object[] { PID_DiagramSection.WakeUp });
         }
 
         /// <summary>

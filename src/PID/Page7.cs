@@ -106,13 +106,13 @@ namespace ATV71SketchviewHMI.PID
         {
             // Both the regulator thumbnail and its label open this dialog, scrolled to the gain
             // section.
-            DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", new object[] { PID_DiagramSection.Gain });
+            DisplayComplexDialog(DialogIds.PIDDiagram, new object[] { PID_DiagramSection.Gain });
         }
 
         private void OnGainDiagramClick(object sender, EventArgs e)
         {
             // This name matches the resource shown as the gain panel's thumbnail.
-            DisplayEnlargedImage("Gain_Diagram_thumbnail");
+            DisplayEnlargedImage(EnlargedImageIds.GainDiagram);
         }
 
         protected override void Dispose(bool disposing)

@@ -63,7 +63,7 @@ namespace ATV71SketchviewHMI.PID
         {
             // Both the diagram panel and the enlarge label route here, passing PIDOutput as the
             // dialog's only argument.
-            this.DisplayComplexDialog("ATV71SketchviewPIDDiagramDialogId", new object[] { PID_DiagramSection.PIDOutput });
+            this.DisplayComplexDialog(DialogIds.PIDDiagram, new object[] { PID_DiagramSection.PIDOutput });
         }
     }
 }
