@@ -63,7 +63,7 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnHoisting_Click(object sender, EventArgs e)
         {
-            StartWizard("HoistingWizard", Properties.Resources.Hoisting_White); //#467
+            StartWizard(WizardContexts.Hoisting, Properties.Resources.Hoisting_White); //#467
         }
         /// <summary>
         /// Click event for PID button. Starts the PID wizard
@@ -72,7 +72,7 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnPID_Click(object sender, EventArgs e)
         {
-            StartWizard("PIDWizard", Properties.Resources.PID_Icon);
+            StartWizard(WizardContexts.PID, Properties.Resources.PID_Icon);
         }
         /// <summary>
         /// Click event for Preset Speed button. Starts the Preset Speed wizard
@@ -81,7 +81,7 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnPresetSpeed_Click(object sender, EventArgs e)
         {
-            StartWizard("PresetSpeedWizard", Properties.Resources.PresetSpeed_Icon);
+            StartWizard(WizardContexts.PresetSpeed, Properties.Resources.PresetSpeed_Icon);
         }
         /// <summary>
         /// Click event for Braking Control button. Starts the Braking Control wizard
@@ -90,7 +90,7 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnBrakingControl_Click(object sender, EventArgs e)
         {
-            StartWizard("BrakingControlWizard", Properties.Resources.BrakingControl_Icon);
+            StartWizard(WizardContexts.BrakingControl, Properties.Resources.BrakingControl_Icon);
         }
         /// <summary>
         /// Click event for Parameter Switching button. Starts the Parameter Switching wizard
@@ -99,12 +99,12 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnParameterSwitching_Click(object sender, EventArgs e)
         {
-            StartWizard("ParameterSwitchingWizard", Properties.Resources.ParameterSwitching_White); //#467
+            StartWizard(WizardContexts.ParameterSwitching, Properties.Resources.ParameterSwitching_White); //#467
         }
 
         private void btnCatchOnTheFly_Click(object sender, EventArgs e)
         {
-            StartWizard("CatchOnTheFlyWizard", Properties.Resources.Catch_on_the_fly_Icon);
+            StartWizard(WizardContexts.CatchOnTheFly, Properties.Resources.Catch_on_the_fly_Icon);
         }
 
         /// <summary>
@@ -118,7 +118,7 @@ namespace ATV71SketchviewHMI
             // For catch-on-the-fly, a missing panel means the firmware lacks the function, so a
             // message is shown instead of a wizard. Other contexts expect GetPanel to return a
             // wizard.
-            if (context == "CatchOnTheFlyWizard" && wizard == null)
+            if (context == WizardContexts.CatchOnTheFly && wizard == null)
             {
                 string Message = "Catchon the fly is not supported for this firmware version";
                 FunctionsManagerBrick functionManager = kernel.ElementsProvider.GetElement<FunctionsManagerBrick>(kernel.DomainId + "#FunctionModule#FunctionModule.DD.UserFunctions");
