@@ -69,9 +69,9 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
         private bool stopRequired;
         private readonly Random random = new Random(100);
         private readonly Random random1 = new Random(150);
-        private double sampligDuration;
-        private bool fisrtRun = true;
-        private int thresholdReached;
+        private double samplingDuration;
+        private bool firstRun = true;
+        private int zeroReadingCount;
 
         private Dictionary<string, Dictionary<double, double>> seriesData = new Dictionary<string, Dictionary<double, double>>();
         #endregion
@@ -85,7 +85,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             InitializeComponent();
             // This caps startPoint. With a step of 100, that is 36000 samples, or at least an hour
             // at 100 ms each.
-            sampligDuration = 3600000;
+            samplingDuration = 3600000;
             // This must follow InitializeComponent, because scopeControl1 has to exist before
             // channels and traces are added.
             PreTreatment();
@@ -465,18 +465,18 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
         {
             // This replaces the field value of 1000. It is both the x step per sample and the
             // factor in WindowSize.
-            rate = Convert.ToDouble(100);
-            var channelGraphInfoFcao = new ChannelGraphInfo("FCAO", "Motor Frequency Trend", "ms", "Hz", GetRandomColor());
+            rate = 100;
+            var channelGraphInfoFcao = new ChannelGraphInfo("FCAO", "Motor Frequency Trend", "ms", "Hz", GetTraceColor());
             scopeControl1.AddChannel(channelGraphInfoFcao);
             var graphInfoFcao = new TraceGraphInfo("mn", "FCAO", TraceAge.OneSecondAgo);
             scopeControl1.AddTrace(graphInfoFcao, "FCAO");
         }
 
         /// <summary>
-        /// Gets the color of the random.
+        /// Gets the color of the trace.
         /// </summary>
         /// <returns></returns>
-        private Color GetRandomColor()
+        private Color GetTraceColor()
         {
             // We are using a constant color here because the thickness of the trace is 
             // very large hence the color is not actually visible
@@ -536,34 +536,34 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
         }
 
         /// <summary>
-        /// Gets the data for motor frquency trace.
+        /// Gets the data for motor frequency trace.
         /// </summary>
         /// <param name="traceId">The trace id.</param>
         /// <param name="scale">The scale.</param>
         /// <returns></returns>
-        private Dictionary<double, double> GetDataForMotorFrquencyTrace(string traceId, int scale)
+        private Dictionary<double, double> GetDataForMotorFrequencyTrace(string traceId, int scale)
         {
             var result = new Dictionary<double, double>();
             if (!seriesData.ContainsKey(traceId))
                 seriesData.Add(traceId, new Dictionary<double, double>());
             // The displayed FCAO text has its " Hz" suffix removed and is parsed with the current
             // culture. Text that does not parse gives no sample on this pass.
-            double randomValue;
-            if (!double.TryParse(GetCurrentValue("FCAO").Replace(" Hz", ""), out randomValue))
+            double motorFrequency;
+            if (!double.TryParse(GetCurrentValue("FCAO").Replace(" Hz", ""), out motorFrequency))
             {
                 return result;
             }
 
             // Dictionary.Add throws on a repeated key. Keys stay unique because startPoint grows
             // by rate on every pass and a new seriesData is made for each run.
-            seriesData[traceId].Add(startPoint, randomValue);
+            seriesData[traceId].Add(startPoint, motorFrequency);
             // The count is tested before the current sample is counted, so the stop comes on the
             // call after the 300th zero reading of the run. The counter is not reset on a non-zero
             // reading, so the zeros need not be consecutive. At the 100 ms pace, 300 zeros take at
             // least about 30 s.
-            if (thresholdReached == 300)
+            if (zeroReadingCount == 300)
             {
-                thresholdReached = 0;
+                zeroReadingCount = 0;
                 stopRequired = true;
                 // This runs inside the Invoke call when the caller is a worker thread.
                 btnFreeWheelStop.Enabled = motorRunning;
@@ -572,25 +572,25 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             double frequency;
             if (double.TryParse(GetCurrentValue("FCAO").Replace(" Hz", ""), out frequency) && frequency == 0)
             {
-                thresholdReached++;
+                zeroReadingCount++;
             }
-            result.Add(startPoint, randomValue);
+            result.Add(startPoint, motorFrequency);
             return result;
         }
 
         /// <summary>
-        /// Invokes the motor frquency trace.
+        /// Invokes the motor frequency trace.
         /// </summary>
-        /// <param name="item">The item.</param>
-        private void InvokeMotorFrquencyTrace(string item)
+        /// <param name="traceId">The trace id.</param>
+        private void InvokeMotorFrequencyTrace(string traceId)
         {
             // A pass that was queued before Erase adds no sample after it.
             if (stopRequired)
                 return;
             //4. Display the trace
-            if (fisrtRun)
-                scopeControl1.ClearDataPoints(item.ToString());
-            scopeControl1.UpdateTrace(item.ToString(), GetDataForMotorFrquencyTrace(item.ToString(), count));
+            if (firstRun)
+                scopeControl1.ClearDataPoints(traceId);
+            scopeControl1.UpdateTrace(traceId, GetDataForMotorFrequencyTrace(traceId, count));
         }
 
         /// <summary>
@@ -602,7 +602,7 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
             //Disable the freewheel stop button on the UI thread, set stop required flag and restart the zero count
             btnFreeWheelStop.OnUiThread(() => btnFreeWheelStop.Enabled = false);
             stopRequired = false;
-            thresholdReached = 0;
+            zeroReadingCount = 0;
             // A new dictionary is made for each run because startPoint restarts at 0 and Add would
             // hit the keys of the previous run.
             seriesData = new Dictionary<string, Dictionary<double, double>>();
@@ -615,21 +615,21 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
                 scopeControl1.Invoke(new MethodInvoker(
                      delegate ()
                      {
-                         scopeControl1.SetTraceSamplingWindow(WindowSize, sampligDuration);
+                         scopeControl1.SetTraceSamplingWindow(WindowSize, samplingDuration);
                      }));
             }
             else
             {
-                scopeControl1.SetTraceSamplingWindow(WindowSize, sampligDuration);
+                scopeControl1.SetTraceSamplingWindow(WindowSize, samplingDuration);
 
             }
             #endregion
             // This is true only for the first pass, so the previous run's trace is cleared once.
             // Later passes only call UpdateTrace.
-            fisrtRun = true;
+            firstRun = true;
             // Each pass reads one FCAO sample, waits 100 ms and moves the x position on by rate.
             // The loop ends when the zero-frequency count triggers a stop, when btnErase sets
-            // stopRequired, or when startPoint passes sampligDuration.
+            // stopRequired, or when startPoint passes samplingDuration.
             while (!stopRequired)
             {
                 count++;
@@ -638,21 +638,21 @@ namespace ATV71SketchviewHMI.CatchOnTheFly
                     scopeControl1.Invoke(new MethodInvoker(
                         delegate ()
                         {
-                            InvokeMotorFrquencyTrace("mn");
+                            InvokeMotorFrequencyTrace("mn");
                         }));
                 }
                 else
                 {
-                    InvokeMotorFrquencyTrace("mn");
+                    InvokeMotorFrequencyTrace("mn");
                 }
 
-                fisrtRun = false;
+                firstRun = false;
 
-                // The check comes before startPoint is advanced, so the sample at sampligDuration
+                // The check comes before startPoint is advanced, so the sample at samplingDuration
                 // itself is still stored.
-                if (startPoint >= sampligDuration)
+                if (startPoint >= samplingDuration)
                 {
-                    fisrtRun = true;
+                    firstRun = true;
                     stopRequired = true;
                 }
 
