@@ -106,11 +106,11 @@ namespace ATV71SketchviewHMI.BrakingControl
                         int brh0Value = brhValue & mask;
                       
                         // Convert to bool value
-                        bool boolValue = Convert.ToBoolean(brh0Value);
+                        bool brh0Set = Convert.ToBoolean(brh0Value);
 
                         // Set check on radBrhYes or radBrhNo
-                        this.UpdateControlChecked(this.radBrhYes, boolValue);
-                        this.UpdateControlChecked(this.radBrhNo, !boolValue);
+                        this.UpdateControlChecked(this.radBrhYes, brh0Set);
+                        this.UpdateControlChecked(this.radBrhNo, !brh0Set);
                     }
 
                     // The brake type radios follow BRH's enabled state, not BCI's.

@@ -94,10 +94,10 @@ namespace ATV71SketchviewHMI.BrakingControl
                     if (this.bstSketchviewUserControl.EnumItems.Count == 0)
                     {
                         //Read parameter value from the drive
-                        string horizontalBSTCurrentValue = GetCurrentValue(this.bstSketchviewUserControl.LinkedParameterName);
+                        string bstCurrentValue = GetCurrentValue(this.bstSketchviewUserControl.LinkedParameterName);
                         // With no enumeration items in the BST control, its value cannot be read
                         // from the combo box, so the drive's current value is used instead.
-                        string bstCode = GetCodeOfEnumeration(this.bstSketchviewUserControl.LinkedParameterName, horizontalBSTCurrentValue);
+                        string bstCode = GetCodeOfEnumeration(this.bstSketchviewUserControl.LinkedParameterName, bstCurrentValue);
                         if (String.Equals(bstCode, HorizontalBSTCode) == true)
                         {
                             // This branch only ever disables the control. Re-enabling happens when
