@@ -113,13 +113,13 @@ namespace ATV71SketchviewHMI.PID
             this.ma3SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.ma3SketchviewUserControl.GroupName = null;
             this.ma3SketchviewUserControl.LabelText = "[Multiplier ref. 3] MA3";
-            this.ma3SketchviewUserControl.LabelWidth = ((float)(150F));
+            this.ma3SketchviewUserControl.LabelWidth = 150F;
             this.ma3SketchviewUserControl.LinkedParameterName = "MA3";
             this.ma3SketchviewUserControl.Name = "ma3SketchviewUserControl";
             this.ma3SketchviewUserControl.Value = "";
             this.ma3SketchviewUserControl.ValueControlEnabled = true;
             this.ma3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.ma3SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.ma3SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // rdoFR1B
             // 
@@ -135,13 +135,13 @@ namespace ATV71SketchviewHMI.PID
             this.ma2SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.ma2SketchviewUserControl.GroupName = null;
             this.ma2SketchviewUserControl.LabelText = "[Multiplier ref. 2] MA2";
-            this.ma2SketchviewUserControl.LabelWidth = ((float)(150F));
+            this.ma2SketchviewUserControl.LabelWidth = 150F;
             this.ma2SketchviewUserControl.LinkedParameterName = "MA2";
             this.ma2SketchviewUserControl.Name = "ma2SketchviewUserControl";
             this.ma2SketchviewUserControl.Value = "";
             this.ma2SketchviewUserControl.ValueControlEnabled = true;
             this.ma2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.ma2SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.ma2SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // da3SketchviewUserControl
             // 
@@ -150,13 +150,13 @@ namespace ATV71SketchviewHMI.PID
             this.da3SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.da3SketchviewUserControl.GroupName = null;
             this.da3SketchviewUserControl.LabelText = "[Subtract. ref. 3] DA3";
-            this.da3SketchviewUserControl.LabelWidth = ((float)(150F));
+            this.da3SketchviewUserControl.LabelWidth = 150F;
             this.da3SketchviewUserControl.LinkedParameterName = "DA3";
             this.da3SketchviewUserControl.Name = "da3SketchviewUserControl";
             this.da3SketchviewUserControl.Value = "";
             this.da3SketchviewUserControl.ValueControlEnabled = true;
             this.da3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.da3SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.da3SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // rdoFR1
             // 
@@ -172,13 +172,13 @@ namespace ATV71SketchviewHMI.PID
             this.da2SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.da2SketchviewUserControl.GroupName = null;
             this.da2SketchviewUserControl.LabelText = "[Subtract. ref. 2] DA2";
-            this.da2SketchviewUserControl.LabelWidth = ((float)(150F));
+            this.da2SketchviewUserControl.LabelWidth = 150F;
             this.da2SketchviewUserControl.LinkedParameterName = "DA2";
             this.da2SketchviewUserControl.Name = "da2SketchviewUserControl";
             this.da2SketchviewUserControl.Value = "";
             this.da2SketchviewUserControl.ValueControlEnabled = true;
             this.da2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.da2SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.da2SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // sa3SketchviewUserControl
             // 
@@ -187,13 +187,13 @@ namespace ATV71SketchviewHMI.PID
             this.sa3SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.sa3SketchviewUserControl.GroupName = null;
             this.sa3SketchviewUserControl.LabelText = "[Summing ref. 3] SA3";
-            this.sa3SketchviewUserControl.LabelWidth = ((float)(150F));
+            this.sa3SketchviewUserControl.LabelWidth = 150F;
             this.sa3SketchviewUserControl.LinkedParameterName = "SA3";
             this.sa3SketchviewUserControl.Name = "sa3SketchviewUserControl";
             this.sa3SketchviewUserControl.Value = "";
             this.sa3SketchviewUserControl.ValueControlEnabled = true;
             this.sa3SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.sa3SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.sa3SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // sa2SketchviewUserControl
             // 
@@ -202,13 +202,13 @@ namespace ATV71SketchviewHMI.PID
             this.sa2SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.sa2SketchviewUserControl.GroupName = null;
             this.sa2SketchviewUserControl.LabelText = "[Summing ref. 2] SA2";
-            this.sa2SketchviewUserControl.LabelWidth = ((float)(150F));
+            this.sa2SketchviewUserControl.LabelWidth = 150F;
             this.sa2SketchviewUserControl.LinkedParameterName = "SA2";
             this.sa2SketchviewUserControl.Name = "sa2SketchviewUserControl";
             this.sa2SketchviewUserControl.Value = "";
             this.sa2SketchviewUserControl.ValueControlEnabled = true;
             this.sa2SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.sa2SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.sa2SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // fr1bSketchviewUserControl
             // 
@@ -217,13 +217,13 @@ namespace ATV71SketchviewHMI.PID
             this.fr1bSketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.fr1bSketchviewUserControl.GroupName = null;
             this.fr1bSketchviewUserControl.LabelText = "FR1B";
-            this.fr1bSketchviewUserControl.LabelWidth = ((float)(55F));
+            this.fr1bSketchviewUserControl.LabelWidth = 55F;
             this.fr1bSketchviewUserControl.LinkedParameterName = "FR1B";
             this.fr1bSketchviewUserControl.Name = "fr1bSketchviewUserControl";
             this.fr1bSketchviewUserControl.Value = "";
             this.fr1bSketchviewUserControl.ValueControlEnabled = true;
             this.fr1bSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.fr1bSketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.fr1bSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // fr1SketchviewUserControl
             // 
@@ -232,13 +232,13 @@ namespace ATV71SketchviewHMI.PID
             this.fr1SketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.fr1SketchviewUserControl.GroupName = null;
             this.fr1SketchviewUserControl.LabelText = "FR1";
-            this.fr1SketchviewUserControl.LabelWidth = ((float)(55F));
+            this.fr1SketchviewUserControl.LabelWidth = 55F;
             this.fr1SketchviewUserControl.LinkedParameterName = "FR1";
             this.fr1SketchviewUserControl.Name = "fr1SketchviewUserControl";
             this.fr1SketchviewUserControl.Value = "";
             this.fr1SketchviewUserControl.ValueControlEnabled = true;
             this.fr1SketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.fr1SketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.fr1SketchviewUserControl.ValueControlWidth = 80F;
             // 
             // rcbSketchviewUserControl
             // 
@@ -247,13 +247,13 @@ namespace ATV71SketchviewHMI.PID
             this.rcbSketchviewUserControl.ForeColor = System.Drawing.Color.Black;
             this.rcbSketchviewUserControl.GroupName = null;
             this.rcbSketchviewUserControl.LabelText = "[Ref 1B switching] RCB";
-            this.rcbSketchviewUserControl.LabelWidth = ((float)(150F));
+            this.rcbSketchviewUserControl.LabelWidth = 150F;
             this.rcbSketchviewUserControl.LinkedParameterName = "RCB";
             this.rcbSketchviewUserControl.Name = "rcbSketchviewUserControl";
             this.rcbSketchviewUserControl.Value = "";
             this.rcbSketchviewUserControl.ValueControlEnabled = true;
             this.rcbSketchviewUserControl.ValueControlType = ATV71SketchviewCommon.ValueControlType.ReadOnlyTextBox;
-            this.rcbSketchviewUserControl.ValueControlWidth = ((float)(80F));
+            this.rcbSketchviewUserControl.ValueControlWidth = 80F;
             // 
             // txtMA3
             // 
