@@ -45,15 +45,15 @@ namespace ATV71SketchviewHMI.PID
             base.OnSetContext(context);
             // Binding runs only while the base layout is not built, so repeated context calls do
             // not bind handlers twice.
-            if (!base.layoutBuilt)
+            if (!this.layoutBuilt)
             {
-                base.BindLinkedParameterNames(base.Controls);
-                base.BindEventHanders(base.Controls);
-                base.PopulateSketchViewControlsList(base.Controls);
+                this.BindLinkedParameterNames(this.Controls);
+                this.BindEventHanders(this.Controls);
+                this.PopulateSketchViewControlsList(this.Controls);
             }
             // Title and description are reassigned on every context call, not only the first.
-            base.Title = Resources.PID_RegulatorAdvancedSetting;
-            base.Description = Resources.PID_Page10Description;
+            this.Title = Resources.PID_RegulatorAdvancedSetting;
+            this.Description = Resources.PID_Page10Description;
         }
 
         public override void OnSetActive(CancelEventArgs e)
@@ -77,7 +77,7 @@ namespace ATV71SketchviewHMI.PID
         private void InitializeComponent()
         {
             this.components = new Container();
-            ComponentResourceManager manager = new ComponentResourceManager(typeof(Page10Adv));
+            ComponentResourceManager resources = new ComponentResourceManager(typeof(Page10Adv));
             this.grpPIDAlarms = new GroupBox();
             this.cPanelStep2 = new CurvedPanel();
             this.r2SketchviewUserControl = new SketchviewUserControl();
@@ -100,25 +100,25 @@ namespace ATV71SketchviewHMI.PID
             this.cPanelStep1.SuspendLayout();
             this.cPanelInfo.SuspendLayout();
             ((ISupportInitialize) this.picBulb).BeginInit();
-            base.SuspendLayout();
+            this.SuspendLayout();
             this.grpPIDAlarms.Controls.Add(this.cPanelStep2);
             this.grpPIDAlarms.Controls.Add(this.cPanelStep1);
             this.grpPIDAlarms.Controls.Add(this.cPanelInfo);
-            manager.ApplyResources(this.grpPIDAlarms, "grpPIDAlarms");
-            this.grpPIDAlarms.ForeColor = Color.FromArgb(0, 0x95, 0x30);
+            resources.ApplyResources(this.grpPIDAlarms, "grpPIDAlarms");
+            this.grpPIDAlarms.ForeColor = Color.FromArgb(0, 149, 48);
             this.grpPIDAlarms.Name = "grpPIDAlarms";
             this.grpPIDAlarms.TabStop = false;
             this.cPanelStep2.BackColor = Color.Transparent;
-            this.cPanelStep2.BorderColor = Color.FromArgb(0, 0x95, 0x30);
+            this.cPanelStep2.BorderColor = Color.FromArgb(0, 149, 48);
             this.cPanelStep2.BorderStyle = BorderStyle.FixedSingle;
             this.cPanelStep2.Controls.Add(this.r2SketchviewUserControl);
             this.cPanelStep2.Controls.Add(this.lblR2Info);
             this.cPanelStep2.Controls.Add(this.lblStep2Heading);
             this.cPanelStep2.Curvature = 3;
-            manager.ApplyResources(this.cPanelStep2, "cPanelStep2");
+            resources.ApplyResources(this.cPanelStep2, "cPanelStep2");
             this.cPanelStep2.Name = "cPanelStep2";
-            this.r2SketchviewUserControl.EnumItems = (Collection<string>) manager.GetObject("r2SketchviewUserControl.EnumItems");
-            manager.ApplyResources(this.r2SketchviewUserControl, "r2SketchviewUserControl");
+            this.r2SketchviewUserControl.EnumItems = (Collection<string>) resources.GetObject("r2SketchviewUserControl.EnumItems");
+            resources.ApplyResources(this.r2SketchviewUserControl, "r2SketchviewUserControl");
             this.r2SketchviewUserControl.ForeColor = Color.Black;
             this.r2SketchviewUserControl.GroupName = null;
             this.r2SketchviewUserControl.LabelText = "Relay ouput 2 assignment [R2]";
@@ -129,14 +129,14 @@ namespace ATV71SketchviewHMI.PID
             this.r2SketchviewUserControl.ValueControlEnabled = true;
             this.r2SketchviewUserControl.ValueControlType = ValueControlType.Combo;
             this.r2SketchviewUserControl.ValueControlWidth = 95f;
-            manager.ApplyResources(this.lblR2Info, "lblR2Info");
-            this.lblR2Info.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
+            resources.ApplyResources(this.lblR2Info, "lblR2Info");
+            this.lblR2Info.ForeColor = Color.FromArgb(64, 64, 64);
             this.lblR2Info.Name = "lblR2Info";
-            manager.ApplyResources(this.lblStep2Heading, "lblStep2Heading");
-            this.lblStep2Heading.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
+            resources.ApplyResources(this.lblStep2Heading, "lblStep2Heading");
+            this.lblStep2Heading.ForeColor = Color.FromArgb(64, 64, 64);
             this.lblStep2Heading.Name = "lblStep2Heading";
             this.cPanelStep1.BackColor = Color.Transparent;
-            this.cPanelStep1.BorderColor = Color.FromArgb(0, 0x95, 0x30);
+            this.cPanelStep1.BorderColor = Color.FromArgb(0, 149, 48);
             this.cPanelStep1.BorderStyle = BorderStyle.FixedSingle;
             this.cPanelStep1.Controls.Add(this.pahSketchviewUserControl);
             this.cPanelStep1.Controls.Add(this.perSketchviewUserControl);
@@ -146,10 +146,10 @@ namespace ATV71SketchviewHMI.PID
             this.cPanelStep1.Controls.Add(this.lblPALInfo);
             this.cPanelStep1.Controls.Add(this.lblStep1Heading);
             this.cPanelStep1.Curvature = 3;
-            manager.ApplyResources(this.cPanelStep1, "cPanelStep1");
+            resources.ApplyResources(this.cPanelStep1, "cPanelStep1");
             this.cPanelStep1.Name = "cPanelStep1";
-            this.pahSketchviewUserControl.EnumItems = (Collection<string>) manager.GetObject("pahSketchviewUserControl.EnumItems");
-            manager.ApplyResources(this.pahSketchviewUserControl, "pahSketchviewUserControl");
+            this.pahSketchviewUserControl.EnumItems = (Collection<string>) resources.GetObject("pahSketchviewUserControl.EnumItems");
+            resources.ApplyResources(this.pahSketchviewUserControl, "pahSketchviewUserControl");
             this.pahSketchviewUserControl.ForeColor = Color.Black;
             this.pahSketchviewUserControl.GroupName = null;
             this.pahSketchviewUserControl.LabelText = "Maximum feedback alarm [PAH]";
@@ -160,8 +160,8 @@ namespace ATV71SketchviewHMI.PID
             this.pahSketchviewUserControl.ValueControlEnabled = true;
             this.pahSketchviewUserControl.ValueControlType = ValueControlType.Numeric;
             this.pahSketchviewUserControl.ValueControlWidth = 95f;
-            this.perSketchviewUserControl.EnumItems = (Collection<string>) manager.GetObject("perSketchviewUserControl.EnumItems");
-            manager.ApplyResources(this.perSketchviewUserControl, "perSketchviewUserControl");
+            this.perSketchviewUserControl.EnumItems = (Collection<string>) resources.GetObject("perSketchviewUserControl.EnumItems");
+            resources.ApplyResources(this.perSketchviewUserControl, "perSketchviewUserControl");
             this.perSketchviewUserControl.ForeColor = Color.Black;
             this.perSketchviewUserControl.GroupName = null;
             this.perSketchviewUserControl.LabelText = "PID error alarm [PER]";
@@ -172,8 +172,8 @@ namespace ATV71SketchviewHMI.PID
             this.perSketchviewUserControl.ValueControlEnabled = true;
             this.perSketchviewUserControl.ValueControlType = ValueControlType.Numeric;
             this.perSketchviewUserControl.ValueControlWidth = 95f;
-            this.palSketchviewUserControl.EnumItems = (Collection<string>) manager.GetObject("palSketchviewUserControl.EnumItems");
-            manager.ApplyResources(this.palSketchviewUserControl, "palSketchviewUserControl");
+            this.palSketchviewUserControl.EnumItems = (Collection<string>) resources.GetObject("palSketchviewUserControl.EnumItems");
+            resources.ApplyResources(this.palSketchviewUserControl, "palSketchviewUserControl");
             this.palSketchviewUserControl.ForeColor = Color.Black;
             this.palSketchviewUserControl.GroupName = null;
             this.palSketchviewUserControl.LabelText = "Minimum feedback alarm [PAL]";
@@ -184,51 +184,51 @@ namespace ATV71SketchviewHMI.PID
             this.palSketchviewUserControl.ValueControlEnabled = true;
             this.palSketchviewUserControl.ValueControlType = ValueControlType.Numeric;
             this.palSketchviewUserControl.ValueControlWidth = 95f;
-            manager.ApplyResources(this.lblPERInfo, "lblPERInfo");
-            this.lblPERInfo.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
+            resources.ApplyResources(this.lblPERInfo, "lblPERInfo");
+            this.lblPERInfo.ForeColor = Color.FromArgb(64, 64, 64);
             this.lblPERInfo.Name = "lblPERInfo";
-            manager.ApplyResources(this.lblPAHInfo, "lblPAHInfo");
-            this.lblPAHInfo.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
+            resources.ApplyResources(this.lblPAHInfo, "lblPAHInfo");
+            this.lblPAHInfo.ForeColor = Color.FromArgb(64, 64, 64);
             this.lblPAHInfo.Name = "lblPAHInfo";
-            manager.ApplyResources(this.lblPALInfo, "lblPALInfo");
-            this.lblPALInfo.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
+            resources.ApplyResources(this.lblPALInfo, "lblPALInfo");
+            this.lblPALInfo.ForeColor = Color.FromArgb(64, 64, 64);
             this.lblPALInfo.Name = "lblPALInfo";
-            manager.ApplyResources(this.lblStep1Heading, "lblStep1Heading");
-            this.lblStep1Heading.ForeColor = Color.FromArgb(0x40, 0x40, 0x40);
+            resources.ApplyResources(this.lblStep1Heading, "lblStep1Heading");
+            this.lblStep1Heading.ForeColor = Color.FromArgb(64, 64, 64);
             this.lblStep1Heading.Name = "lblStep1Heading";
             this.cPanelInfo.BackColor = Color.Transparent;
-            this.cPanelInfo.BorderColor = Color.FromArgb(0x42, 180, 230);
+            this.cPanelInfo.BorderColor = Color.FromArgb(66, 180, 230);
             this.cPanelInfo.BorderStyle = BorderStyle.FixedSingle;
             this.cPanelInfo.BorderWidth = 2;
             this.cPanelInfo.Controls.Add(this.picBulb);
             this.cPanelInfo.Controls.Add(this.lblInfo);
             this.cPanelInfo.Curvature = 3;
-            manager.ApplyResources(this.cPanelInfo, "cPanelInfo");
+            resources.ApplyResources(this.cPanelInfo, "cPanelInfo");
             this.cPanelInfo.Name = "cPanelInfo";
             this.picBulb.Image = Resources.Bulb;
-            manager.ApplyResources(this.picBulb, "picBulb");
+            resources.ApplyResources(this.picBulb, "picBulb");
             this.picBulb.Name = "picBulb";
             this.picBulb.TabStop = false;
-            manager.ApplyResources(this.lblInfo, "lblInfo");
+            resources.ApplyResources(this.lblInfo, "lblInfo");
             this.lblInfo.ForeColor = Color.DimGray;
             this.lblInfo.Name = "lblInfo";
-            this.toolTip.AutoPopDelay = 0x1388;
+            this.toolTip.AutoPopDelay = 5000;
             this.toolTip.InitialDelay = 100;
             this.toolTip.ReshowDelay = 100;
-            manager.ApplyResources(this, "$this");
-            base.AutoScaleMode = AutoScaleMode.Dpi;
+            resources.ApplyResources(this, "$this");
+            this.AutoScaleMode = AutoScaleMode.Dpi;
             this.BackColor = Color.Transparent;
-            base.Controls.Add(this.grpPIDAlarms);
-            base.Name = "Page10Adv";
-            base.PSBackColor.AttributeName = "";
-            base.PSBackColor.AttributeType = "";
-            base.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
-            base.PSVisible.AttributeName = "";
-            base.PSVisible.AttributeType = "";
-            base.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
-            base.PSWidgetIdentifer.AttributeName = "";
-            base.PSWidgetIdentifer.AttributeType = "";
-            base.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
+            this.Controls.Add(this.grpPIDAlarms);
+            this.Name = "Page10Adv";
+            this.PSBackColor.AttributeName = "";
+            this.PSBackColor.AttributeType = "";
+            this.PSBackColor.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
+            this.PSVisible.AttributeName = "";
+            this.PSVisible.AttributeType = "";
+            this.PSVisible.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
+            this.PSWidgetIdentifer.AttributeName = "";
+            this.PSWidgetIdentifer.AttributeType = "";
+            this.PSWidgetIdentifer.Operation = GUILibraryInterfaces.Common.PropertyModel.OperationValue.None;
             this.grpPIDAlarms.ResumeLayout(false);
             this.cPanelStep2.ResumeLayout(false);
             this.cPanelStep2.PerformLayout();
@@ -237,7 +237,7 @@ namespace ATV71SketchviewHMI.PID
             this.cPanelInfo.ResumeLayout(false);
             this.cPanelInfo.PerformLayout();
             ((ISupportInitialize) this.picBulb).EndInit();
-            base.ResumeLayout(false);
+            this.ResumeLayout(false);
         }
     }
 }
