@@ -63,7 +63,7 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnHoisting_Click(object sender, EventArgs e)
         {
-            StartWizard(WizardContexts.Hoisting, Properties.Resources.Hoisting_White); //#467
+            StartWizard(WizardContexts.Hoisting, Properties.Resources.Hoisting_White);
         }
         /// <summary>
         /// Click event for PID button. Starts the PID wizard
@@ -99,7 +99,7 @@ namespace ATV71SketchviewHMI
         /// <param name="e">event data</param>
         private void btnParameterSwitching_Click(object sender, EventArgs e)
         {
-            StartWizard(WizardContexts.ParameterSwitching, Properties.Resources.ParameterSwitching_White); //#467
+            StartWizard(WizardContexts.ParameterSwitching, Properties.Resources.ParameterSwitching_White);
         }
 
         private void btnCatchOnTheFly_Click(object sender, EventArgs e)

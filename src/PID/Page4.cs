@@ -18,8 +18,8 @@ namespace ATV71SketchviewHMI.PID
     /// </summary>
     public class Page4 : Sketchview
     {
-        delegate void UpdateTableAnimatonDelegate();
-        private UpdateTableAnimatonDelegate updateTableAnimatonDelegate;
+        delegate void UpdateTableAnimationDelegate();
+        private UpdateTableAnimationDelegate updateTableAnimationDelegate;
         /// <summary>
         /// Enumeration code for PII that selects the internal reference. NoEnumerationCode is its
         /// counterpart and selects reference A.
@@ -34,7 +34,7 @@ namespace ATV71SketchviewHMI.PID
 
             // One delegate instance is created and reused for each cross-thread call to
             // UpdateTableAnimation.
-            this.updateTableAnimatonDelegate = new UpdateTableAnimatonDelegate(this.UpdateTableAnimation);
+            this.updateTableAnimationDelegate = new UpdateTableAnimationDelegate(this.UpdateTableAnimation);
         }
 
         public override void OnSetContext(String context)
@@ -67,7 +67,7 @@ namespace ATV71SketchviewHMI.PID
 
         public override void OnSetActive(System.ComponentModel.CancelEventArgs e)
         {
-            // BugFix #31454 - setting focus to a disabled control
+            // Setting focus to a disabled control
             // generates exception
             lblInfo.Select();
 
@@ -264,7 +264,7 @@ namespace ATV71SketchviewHMI.PID
             {
                 // The call is queued on the UI thread and this method runs again there. It returns
                 // at once and does not wait for the redraw.
-                this.BeginInvoke(this.updateTableAnimatonDelegate);
+                this.BeginInvoke(this.updateTableAnimationDelegate);
             }
             else
             {
@@ -290,7 +290,7 @@ namespace ATV71SketchviewHMI.PID
                         cPanelTable.Visible = false;
                         cPanelTableLIPR2.Visible = false;
                         cPanelTableLIPR4.Visible = true;
-                        // BugFix #31517 - PR4 error message
+                        // PR4 error message
                         if (String.Equals(pr4ValueCode, NoEnumerationCode))
                         {
                             cPanelTable.Visible = false;
@@ -302,7 +302,6 @@ namespace ATV71SketchviewHMI.PID
                     SketchviewControlInfo piiInfo = new SketchviewControlInfo { ParameterCode = this.piiSketchviewUserControl.LinkedParameterName, Value = this.piiSketchviewUserControl.Value };
                     string pii_Code = GetCodeOfEnumeration(piiInfo.ParameterCode, piiInfo.Value.ToString());
 
-                    // BugFix #31826
                     // do not use ValueControlEnabled parameter. it's always true for these controls
                     if (!(String.Equals(pr2ValueCode, NoEnumerationCode)) &&
                         (!(String.Equals(pii_Code, NoEnumerationCode))))
