@@ -33,9 +33,7 @@ namespace ATV71SketchviewHMI
                 // ignored.
                 if (eventMessages[i] is EventInfo info)
                 {
-                    var key = info.InfoId;
-                    var value = info.Value;
-                    SetEventInfoIdValue(key, value);
+                    SetEventInfoIdValue(info.InfoId, info.Value);
                 }
             }
         }
@@ -80,9 +78,9 @@ namespace ATV71SketchviewHMI
             // number.
             if ((responses != null) && (responses.Length == 1))
             {
-                if (responses[0] is PerformActionRspExt performanceActionResponse)
+                if (responses[0] is PerformActionRspExt performActionResponse)
                 {
-                    return performanceActionResponse.Result;
+                    return performActionResponse.Result;
                 }
             }
 
