@@ -29,12 +29,12 @@ namespace ATV71SketchviewHMI
         [DebuggerStepThrough]
         private void InitializeComponent()
 		{
-            System.ComponentModel.ComponentResourceManager componentResourceManager = new System.ComponentModel.ComponentResourceManager(typeof(ATV71SketchviewEnlargedImageDialog));
+            System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(ATV71SketchviewEnlargedImageDialog));
             this.pnlImage = new System.Windows.Forms.Panel();
             this.SuspendLayout();
-            componentResourceManager.ApplyResources(this.pnlImage, "pnlImage");
+            resources.ApplyResources(this.pnlImage, "pnlImage");
             this.pnlImage.Name = "pnlImage";
-            componentResourceManager.ApplyResources(this, "$this");
+            resources.ApplyResources(this, "$this");
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
             this.Controls.Add(this.pnlImage);
             this.Name = "ATV71SketchviewEnlargedImageDialog";

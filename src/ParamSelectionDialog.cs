@@ -245,7 +245,7 @@ namespace ATV71SketchviewHMI
         /// </summary>
         /// <param name="sender">Sender button.</param>
         /// <param name="e">Arguments related to the button click.</param>
-        void OnAddCancelButtonClick(object sender, EventArgs e)
+        void OnSelectCancelButtonClick(object sender, EventArgs e)
         {
             var senderButton = sender as Button;
             // A click from any other button closes the dialog without setting a result.
@@ -436,14 +436,14 @@ namespace ATV71SketchviewHMI
             resources.ApplyResources(this.btnSelect, "btnSelect");
             this.btnSelect.Name = "btnSelect";
             this.btnSelect.UseVisualStyleBackColor = true;
-            this.btnSelect.Click += new System.EventHandler(this.OnAddCancelButtonClick);
+            this.btnSelect.Click += new System.EventHandler(this.OnSelectCancelButtonClick);
             //// 
             //// btnCancel
             //// 
             resources.ApplyResources(this.btnCancel, "btnCancel");
             this.btnCancel.Name = "btnCancel";
             this.btnCancel.UseVisualStyleBackColor = true;
-            this.btnCancel.Click += new System.EventHandler(this.OnAddCancelButtonClick);
+            this.btnCancel.Click += new System.EventHandler(this.OnSelectCancelButtonClick);
             // 
             // ParamSelectionDialog
             // 

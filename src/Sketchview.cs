@@ -974,7 +974,7 @@ namespace ATV71SketchviewHMI
 
         protected delegate void SetControlValueDelegate(SketchviewControlInfo controlInfo);
 
-        private delegate void UpdateControlBooleanArgDelegate(Control control, bool checkedState);
+        private delegate void UpdateControlBooleanArgDelegate(Control control, bool value);
 
         private delegate void UpdateControlTextDelegate(Control control, string text);
 
