@@ -270,17 +270,17 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview page = Wizard.Pages[0] as Sketchview;
             if (page != null)
             {
-                object o = page.GetCustomValue(CustomValues.ClosedLoopActive);
+                object closedLoopValue = page.GetCustomValue(CustomValues.ClosedLoopActive);
                 // If the first page has no boolean "ClosedLoopActive" value, the progress is left
                 // unchanged.
-                if (o != null && o is bool)
+                if (closedLoopValue != null && closedLoopValue is bool)
                 {
-                    bool ClosedLoopActive = (bool)o;
+                    bool isClosedLoop = (bool)closedLoopValue;
                     int pgNumber = Wizard.Pages.IndexOf(this) + 1;
                     // Progress is 1-based. With closed loop active the total is every page,
                     // otherwise one page fewer. For example, with 6 pages and this page at index 4
                     // it shows 5 of 6, or 5 of 5.
-                    this.SetProgress(pgNumber, ClosedLoopActive ? Wizard.Pages.Count : Wizard.Pages.Count - 1);
+                    this.SetProgress(pgNumber, isClosedLoop ? Wizard.Pages.Count : Wizard.Pages.Count - 1);
                 }
             }
         }		

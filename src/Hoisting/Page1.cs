@@ -59,12 +59,11 @@ namespace ATV71SketchviewHMI.Hoisting
             WizardPage activePage = this.GetActivePage();
             int i = this.Wizard.Pages.IndexOf(activePage);
             object closedLoopPropVal = this.GetCustomValue(CustomValues.ClosedLoopActive);
-            object closedLoopObj = closedLoopPropVal;
 
             // Only a stored bool counts as a choice. Any other value is handled as no choice.
-            if (closedLoopPropVal != null && closedLoopObj is bool)
+            if (closedLoopPropVal != null && closedLoopPropVal is bool)
             {
-                bool isClosedLoop = (bool)closedLoopObj;
+                bool isClosedLoop = (bool)closedLoopPropVal;
 
                 this.NextButtonEnable = true;
                 this.lblClosedLoop.ForeColor = isClosedLoop ? this.activeLoopLabelColor : this.inactiveLoopLabelColor;

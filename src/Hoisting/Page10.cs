@@ -197,8 +197,8 @@ namespace ATV71SketchviewHMI.Hoisting
             if (pageZero != null)
             {
                 object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
-                bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
-                if (isValueUpdated)
+                bool hasClosedLoopValue = objActiveVal != null && objActiveVal is bool;
+                if (hasClosedLoopValue)
                 {
                     // The motor slip shortcut is shown only in open loop. The flow layout panel
                     // closes the gap when it is hidden.
@@ -210,8 +210,8 @@ namespace ATV71SketchviewHMI.Hoisting
             if (pageZero != null)
             {
                 object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
-                bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
-                if (isValueUpdated)
+                bool hasClosedLoopValue = objActiveVal != null && objActiveVal is bool;
+                if (hasClosedLoopValue)
                 {
                     bool isActive = (bool)objActiveVal;
                     int index = Wizard.Pages.IndexOf(this) + 1;

@@ -51,18 +51,17 @@ namespace ATV71SketchviewHMI.Hoisting
             if (sketchview != null)
             {
                 object value = sketchview.GetCustomValue(CustomValues.ClosedLoopActive);
-                object valueobj = value;
                 // Progress is only set when page 0 is a Sketchview holding a bool
                 // ClosedLoopActive; otherwise it is left unchanged here.
                 if (value != null)
                 {
-                    if (valueobj is bool)
+                    if (value is bool)
                     {
-                        bool ClosedLoopFlag = (bool)valueobj;
-                        WizardPage currentPage = this.GetParentPage();
-                        if (currentPage != null)
+                        bool ClosedLoopFlag = (bool)value;
+                        WizardPage parentPage = this.GetParentPage();
+                        if (parentPage != null)
                         {
-                            int index = Wizard.Pages.IndexOf(currentPage) + 1;
+                            int index = Wizard.Pages.IndexOf(parentPage) + 1;
                             // Example: with this page at index 9 of 12 pages, progress shows step
                             // 10 of 12 when closed loop is on, and 9 of 11 when it is off.
                             this.SetProgress(ClosedLoopFlag ? index : index - 1, ClosedLoopFlag ? Wizard.Pages.Count : Wizard.Pages.Count - 1);

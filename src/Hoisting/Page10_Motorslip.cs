@@ -59,18 +59,17 @@ namespace ATV71SketchviewHMI.Hoisting
             {
                 //check if closed loop or not from the custom value
                 object closedLoopPropVal = page.GetCustomValue(CustomValues.ClosedLoopActive);
-                object closedLoopObj = closedLoopPropVal;
 
-                if (closedLoopPropVal != null && closedLoopObj is bool)
+                if (closedLoopPropVal != null && closedLoopPropVal is bool)
                 {
-                    bool isClosedLoop = (bool)closedLoopObj;
-                    WizardPage currentPage = this.GetParentPage();
-                    if (currentPage != null)
+                    bool isClosedLoop = (bool)closedLoopPropVal;
+                    WizardPage parentPage = this.GetParentPage();
+                    if (parentPage != null)
                     {
                         // The progress position is one-based. For example, at index 9 of 12 pages,
                         // closed loop shows 10 of 12. Open loop shows 9 of 11, because it counts
                         // one page fewer.
-                        int i = this.Wizard.Pages.IndexOf(currentPage) + 1;
+                        int i = this.Wizard.Pages.IndexOf(parentPage) + 1;
                         if (isClosedLoop)
                             this.SetProgress(i, this.Wizard.Pages.Count);
                         else

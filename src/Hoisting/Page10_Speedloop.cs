@@ -43,19 +43,18 @@ namespace ATV71SketchviewHMI.Hoisting
             {
                 // The closed loop state stored on the first page decides the page progress
                 object closedLoopActive = sketchView.GetCustomValue(CustomValues.ClosedLoopActive);
-                object tracingCheck = closedLoopActive;
                 // A missing or non-bool value leaves the progress unchanged.
-                if (closedLoopActive != null && tracingCheck is Boolean)
+                if (closedLoopActive != null && closedLoopActive is Boolean)
                 {
-                    bool closedLoopState = (bool)tracingCheck;
-                    WizardPage parentTab = this.GetParentPage();
-                    if (parentTab != null)
+                    bool closedLoopState = (bool)closedLoopActive;
+                    WizardPage parentPage = this.GetParentPage();
+                    if (parentPage != null)
                     {
                         // With closed loop off, one page is left out of both position and total.
                         // For the page at index 4 of 8 pages, this shows 5/8 when closed loop is
                         // on and 4/7 when it is off.
-                        int page = Wizard.Pages.IndexOf(parentTab) + 1;
-                        SetProgress(closedLoopState ? page : page - 1,
+                        int index = Wizard.Pages.IndexOf(parentPage) + 1;
+                        SetProgress(closedLoopState ? index : index - 1,
                             closedLoopState ? Wizard.Pages.Count : Wizard.Pages.Count-1);
                     }
                 }

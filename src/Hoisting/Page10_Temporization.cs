@@ -64,19 +64,19 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview page = (Wizard.Pages[0] as Sketchview);
             if (page != null)
             {
-                var property = page.GetCustomValue(CustomValues.ClosedLoopActive);
+                var closedLoopValue = page.GetCustomValue(CustomValues.ClosedLoopActive);
                 // Only a bool stored on the first page updates the progress bar. A missing or
                 // differently typed value leaves it untouched here.
-                if (property != null && property is bool)
+                if (closedLoopValue != null && closedLoopValue is bool)
                 {
-                    bool isClosedLoopActive = (bool)property;
+                    bool isClosedLoopActive = (bool)closedLoopValue;
                     //Calculate relative visible progress bar steps in the wizard.
-                    HMIDeviceLibrary.Wizard.WizardPage p = GetParentPage();
-                    if (p != null)
+                    HMIDeviceLibrary.Wizard.WizardPage parentPage = GetParentPage();
+                    if (parentPage != null)
                     {
                         // IndexOf is zero-based, so adding one gives the 1-based step number shown
                         // to the user.
-                        int currentStepNo = Wizard.Pages.IndexOf(p) + 1;
+                        int currentStepNo = Wizard.Pages.IndexOf(parentPage) + 1;
                         int totalStepNo = isClosedLoopActive ? Wizard.Pages.Count : Wizard.Pages.Count - 1;
                         // With closed loop off, both counts drop by one. For example, with 10
                         // pages and this page at index 9, the bar shows step 9 of 9 instead of 10

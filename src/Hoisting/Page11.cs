@@ -61,9 +61,8 @@ namespace ATV71SketchviewHMI.Hoisting
             {
                 // Closed-loop state comes from the first page. Without a bool there, progress is
                 // left as the base call set it.
-                object controlLoopObj = pg.GetCustomValue(CustomValues.ClosedLoopActive);
-                object closedLoopValue = controlLoopObj;
-                if (controlLoopObj != null && closedLoopValue is bool)
+                object closedLoopValue = pg.GetCustomValue(CustomValues.ClosedLoopActive);
+                if (closedLoopValue != null && closedLoopValue is bool)
                 {
                     bool isClosedLoop = (bool)closedLoopValue;
                     var index = Wizard.Pages.IndexOf(this) + 1;

@@ -57,25 +57,25 @@ namespace ATV71SketchviewHMI.Hoisting
             var pageOne = Wizard.Pages[0] as Sketchview;
             if (pageOne != null)
             {
-                var addOnPresent = pageOne.GetCustomValue(CustomValues.ClosedLoopActive);
+                var closedLoopValue = pageOne.GetCustomValue(CustomValues.ClosedLoopActive);
                 // A missing or non-bool value leaves the radios as the designer set them: open
                 // loop checked, both enabled.
-                if (addOnPresent != null && addOnPresent is bool)
+                if (closedLoopValue != null && closedLoopValue is bool)
                 {
-                    var addOn = (bool) addOnPresent;
+                    var isClosedLoop = (bool) closedLoopValue;
                     // IndexOf is zero-based; adding 1 gives the one-based position shown in the
                     // progress bar.
                     var index = Wizard.Pages.IndexOf(this)+1;
-                    // Without the option both position and total drop by one, so the bar still
-                    // ends full. Example: 12 pages, this page at index 11 gives 12 of 12 with it
-                    // and 11 of 11 without.
-                    SetProgress(addOn ? index : index-1, addOn ? Wizard.Pages.Count : Wizard.Pages.Count - 1);
-                    radioClosedLoop.Checked = addOn;
-                    radioOpenLoop.Checked = !addOn;
+                    // In open loop both position and total drop by one, so the bar still ends
+                    // full. Example: 12 pages, this page at index 11 gives 12 of 12 in closed loop
+                    // and 11 of 11 in open loop.
+                    SetProgress(isClosedLoop ? index : index-1, isClosedLoop ? Wizard.Pages.Count : Wizard.Pages.Count - 1);
+                    radioClosedLoop.Checked = isClosedLoop;
+                    radioOpenLoop.Checked = !isClosedLoop;
                     // Only the active mode's radio stays enabled, so the user cannot switch modes
                     // on this page.
-                    radioClosedLoop.Enabled = addOn;
-                    radioOpenLoop.Enabled = !addOn;
+                    radioClosedLoop.Enabled = isClosedLoop;
+                    radioOpenLoop.Enabled = !isClosedLoop;
                 }
             }
 

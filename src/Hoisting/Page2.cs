@@ -21,9 +21,9 @@ namespace ATV71SketchviewHMI.Hoisting
         private const string HoistingConfigurationCode = "HST";
 
         /// <summary>
-        /// Constant for lashing interval in milli seconds.
+        /// Constant for flashing interval in milli seconds.
         /// </summary>
-        private const int lashingIntervalInMilliseconds = 500;
+        private const int FlashingIntervalInMilliseconds = 500;
 
         /// <summary>
         ///The flash timer
@@ -77,7 +77,7 @@ namespace ATV71SketchviewHMI.Hoisting
 
             // Elapsed repeats every 500 ms until Stop, so one full on/off flash cycle takes 1000
             // ms. The page is the synchronizing object, so Elapsed runs on the UI thread.
-            this.flashTimer = new System.Timers.Timer(lashingIntervalInMilliseconds) { AutoReset = true, SynchronizingObject = this };
+            this.flashTimer = new System.Timers.Timer(FlashingIntervalInMilliseconds) { AutoReset = true, SynchronizingObject = this };
             this.flashTimer.Elapsed += this.OnFlashTimerElapsed;
 
             // These delegates are kept so BeginInvoke can re-enter the same methods on the UI

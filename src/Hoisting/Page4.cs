@@ -359,8 +359,8 @@ namespace ATV71SketchviewHMI.Hoisting
             if (pageZero != null)
             {
                 object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
-                bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
-                if (isValueUpdated)
+                bool hasClosedLoopValue = objActiveVal != null && objActiveVal is bool;
+                if (hasClosedLoopValue)
                 {
                     grpEncoder.Visible = (bool)objActiveVal;
                 }
@@ -370,8 +370,8 @@ namespace ATV71SketchviewHMI.Hoisting
             if (pageZero != null)
             {
                 object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
-                bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
-                if (isValueUpdated)
+                bool hasClosedLoopValue = objActiveVal != null && objActiveVal is bool;
+                if (hasClosedLoopValue)
                 {
                     bool isActive = (bool)objActiveVal;
                     int index = Wizard.Pages.IndexOf(this) + 1;
@@ -393,8 +393,8 @@ namespace ATV71SketchviewHMI.Hoisting
             if (pageZero != null)
             {
                 object objActiveVal = pageZero.GetCustomValue(CustomValues.ClosedLoopActive);
-                bool isValueUpdated = objActiveVal != null && objActiveVal is bool;
-                if (isValueUpdated)
+                bool hasClosedLoopValue = objActiveVal != null && objActiveVal is bool;
+                if (hasClosedLoopValue)
                 {
                     bool isActive = (bool)objActiveVal;
                     int index = Wizard.Pages.IndexOf(this) + 1;

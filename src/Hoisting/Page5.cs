@@ -71,9 +71,8 @@ namespace ATV71SketchviewHMI.Hoisting
             {
                 // The closed-loop flag is read from the first page. If it is missing or not a
                 // bool, progress stays as the base call left it.
-                object controlLoopObj = pg.GetCustomValue(CustomValues.ClosedLoopActive);
-                object closedLoopValue = controlLoopObj;
-                if (controlLoopObj != null && closedLoopValue is bool)
+                object closedLoopValue = pg.GetCustomValue(CustomValues.ClosedLoopActive);
+                if (closedLoopValue != null && closedLoopValue is bool)
                 {
                     bool isClosedLoop = (bool)closedLoopValue;                    
                     var index = Wizard.Pages.IndexOf(this) + 1;
@@ -90,9 +89,8 @@ namespace ATV71SketchviewHMI.Hoisting
             Sketchview pg = Wizard.Pages[0] as Sketchview;
             if (pg != null)
             {
-                object controlLoopObj = pg.GetCustomValue(CustomValues.ClosedLoopActive);
-                object closedLoopValue = controlLoopObj;
-                if (controlLoopObj != null && closedLoopValue is bool)
+                object closedLoopValue = pg.GetCustomValue(CustomValues.ClosedLoopActive);
+                if (closedLoopValue != null && closedLoopValue is bool)
                 {
                     bool isClosedLoop = (bool)closedLoopValue;
                     

@@ -136,12 +136,12 @@ namespace ATV71SketchviewHMI.Hoisting
                 object value = motorControlPage.GetCustomValue(CustomValues.ClosedLoopActive);
                 if (value is bool)
                 {
-                    var number = (bool)value;
+                    var isClosedLoop = (bool)value;
                     var pageIndex = this.Wizard.Pages.IndexOf(this) + 1;
                     // With closed loop active the page shows as IndexOf + 1 of Count; otherwise
                     // both drop by one. E.g. at index 6 of 8 pages: 7 of 8 when active, 6 of 7
                     // when not.
-                    this.SetProgress(number ? pageIndex : pageIndex - 1, number ? this.Wizard.Pages.Count : this.Wizard.Pages.Count - 1);
+                    this.SetProgress(isClosedLoop ? pageIndex : pageIndex - 1, isClosedLoop ? this.Wizard.Pages.Count : this.Wizard.Pages.Count - 1);
                 }
             }
         }

@@ -59,13 +59,13 @@ namespace ATV71SketchviewHMI.Hoisting
             var page1 = Wizard.Pages[0] as Sketchview;
             if (page1 != null)
             {
-                var cloosedLoop = page1.GetCustomValue(CustomValues.ClosedLoopActive);
+                var closedLoopValue = page1.GetCustomValue(CustomValues.ClosedLoopActive);
                 // If the first page is not a Sketchview or the value is not a bool, progress is
                 // not updated.
-                if ((cloosedLoop != null) && (cloosedLoop is bool))
+                if ((closedLoopValue != null) && (closedLoopValue is bool))
                 {
-                    var closedLoopActive = (bool) cloosedLoop;
-                    var currentPage = Wizard.Pages.IndexOf(this as WizardPage) + 1;
+                    var closedLoopActive = (bool) closedLoopValue;
+                    var currentPage = Wizard.Pages.IndexOf(this) + 1;
                     // When closed loop is not active, the position and the total both drop by one.
                     // For example, at index 7 with 10 pages this gives 8 of 10, or 7 of 9.
                     SetProgress(closedLoopActive ? currentPage : currentPage - 1,
@@ -145,15 +145,14 @@ namespace ATV71SketchviewHMI.Hoisting
         /// </summary>
         private void SetBRH0Value(bool brh0Value)
         {
-            int brh0;
+            int brhValue;
 
             if (int.TryParse(brhSketchviewUserControl.Value.ToString(), NumberStyles.Integer,
-                CultureInfo.CurrentCulture, out brh0))
+                CultureInfo.CurrentCulture, out brhValue))
             {
-                var tmpBrh0 = Convert.ToInt32(brh0Value);
                 // Only bit 0 of BRH changes and the other bits are kept. For example, 6 with true
                 // gives 7, and 7 with false gives 6.
-                brhSketchviewUserControl.Value = brh0Value ? brh0 | tmpBrh0 : brh0 & ~1;
+                brhSketchviewUserControl.Value = brh0Value ? brhValue | Convert.ToInt32(brh0Value) : brhValue & ~1;
                 OnSketchviewControl_Validated(brhSketchviewUserControl, null);
             }
         }

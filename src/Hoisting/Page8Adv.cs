@@ -87,12 +87,11 @@ namespace ATV71SketchviewHMI.Hoisting
                 closedLoopValue = null;
             }
 
-            object closedLoopActive = closedLoopValue;
             // Progress is updated only when the first page is a Sketchview holding a bool
             // "ClosedLoopActive" value. Otherwise the progress display is left as it was.
-            if (closedLoopActive != null && closedLoopActive is bool)
+            if (closedLoopValue != null && closedLoopValue is bool)
             {
-                bool closedLoop = (bool)closedLoopActive;
+                bool closedLoop = (bool)closedLoopValue;
 
                 WizardPage parentPage = this.GetParentPage();
                 if (parentPage != null)
