@@ -69,7 +69,7 @@ namespace ATV71SketchviewTechno
         {
             if (controls.Values.Any(c => c.ParameterCode == AutotuneFieldCode))
             {
-                this.PushRaw(panelId, "SetAutotuneEnabled", !this.kernel.Drive.AutotuneRunning);
+                this.PushEvent(panelId, "SetAutotuneEnabled", !this.kernel.Drive.AutotuneRunning);
             }
 
             if (controls.Values.Any(c => c.ParameterCode == LogicInputFieldCode))
@@ -110,7 +110,7 @@ namespace ATV71SketchviewTechno
             bool running = this.kernel.Drive.AutotuneRunning;
             foreach (string panelId in this.PanelsWith(AutotuneFieldCode))
             {
-                this.PushRaw(panelId, "SetAutotuneEnabled", !running);
+                this.PushEvent(panelId, "SetAutotuneEnabled", !running);
                 if (!running)
                 {
                     List<SketchviewControlInfo> controls;
@@ -145,7 +145,7 @@ namespace ATV71SketchviewTechno
                 LongLabel = definition.Label,
                 Value = definition.ToDisplay(raw)
             };
-            this.PushRaw(panelId, "SetControlValue", value);
+            this.PushEvent(panelId, "SetControlValue", value);
         }
 
         /// <summary>
@@ -153,7 +153,7 @@ namespace ATV71SketchviewTechno
         /// </summary>
         private void PushPresetReference(string panelId, string code)
         {
-            this.PushRaw(panelId, PresetReferenceEvents[code], this.kernel.Drive.Read(code) != "NO");
+            this.PushEvent(panelId, PresetReferenceEvents[code], this.kernel.Drive.Read(code) != "NO");
         }
 
         #endregion

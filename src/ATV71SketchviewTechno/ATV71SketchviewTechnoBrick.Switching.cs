@@ -112,9 +112,9 @@ namespace ATV71SketchviewTechno
         /// </summary>
         partial void OnResolveStorageCode(SketchviewControlInfo control, ref string code)
         {
-            int infix = control.Id == null ? -1 : control.Id.IndexOf(SwitchingFieldInfix, StringComparison.Ordinal);
+            int infixIndex = control.Id == null ? -1 : control.Id.IndexOf(SwitchingFieldInfix, StringComparison.Ordinal);
             ParameterSet set;
-            if (infix < 0 || !Enum.TryParse(control.Id.Substring(infix + SwitchingFieldInfix.Length), out set) || !Enum.IsDefined(typeof(ParameterSet), set))
+            if (infixIndex < 0 || !Enum.TryParse(control.Id.Substring(infixIndex + SwitchingFieldInfix.Length), out set) || !Enum.IsDefined(typeof(ParameterSet), set))
             {
                 return;
             }
@@ -140,7 +140,7 @@ namespace ATV71SketchviewTechno
         }
 
         /// <summary>
-        /// The parameter that has an address, or null.
+        /// The parameter with the given address, or null.
         /// </summary>
         private ParameterDefinition FindByAddress(int address)
         {
@@ -301,7 +301,7 @@ namespace ATV71SketchviewTechno
         /// </summary>
         private void PushActiveSet(string panelId)
         {
-            this.PushRaw(panelId, "HighlightActiveParameterSet", (ParameterSet)(this.kernel.Drive.ActiveParameterSet - 1));
+            this.PushEvent(panelId, "HighlightActiveParameterSet", (ParameterSet)(this.kernel.Drive.ActiveParameterSet - 1));
         }
 
         /// <summary>
@@ -320,7 +320,7 @@ namespace ATV71SketchviewTechno
                         ParameterCode = assigned.Code,
                         ValueControlEnabled = !assigned.ReadOnly
                     };
-                    this.PushRaw(panelId, "SetControlValue", access);
+                    this.PushEvent(panelId, "SetControlValue", access);
                 }
             }
         }

@@ -30,7 +30,7 @@ namespace ATV71SketchviewTechno
             {
                 foreach (string panelId in this.PanelsWith(TraceFieldCode))
                 {
-                    this.PushRaw(panelId, "StartTrace", this.kernel.Drive.MotorRunning);
+                    this.PushEvent(panelId, "StartTrace", this.kernel.Drive.MotorRunning);
                 }
             };
         }
@@ -42,7 +42,7 @@ namespace ATV71SketchviewTechno
         {
             if (controls.Values.Any(c => c.ParameterCode == TraceFieldCode))
             {
-                this.PushRaw(panelId, "StartTrace", this.kernel.Drive.MotorRunning);
+                this.PushEvent(panelId, "StartTrace", this.kernel.Drive.MotorRunning);
             }
         }
 

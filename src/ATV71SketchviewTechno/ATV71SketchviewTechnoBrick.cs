@@ -296,7 +296,7 @@ namespace ATV71SketchviewTechno
             SketchviewControlInfo value = this.CurrentValue(control);
             if (value != null)
             {
-                this.PushRaw(panelId, "SetControlValue", value);
+                this.PushEvent(panelId, "SetControlValue", value);
             }
         }
 
@@ -325,9 +325,9 @@ namespace ATV71SketchviewTechno
         }
 
         /// <summary>
-        /// Pushes an event with a raw value.
+        /// Pushes an event with its value.
         /// </summary>
-        private void PushRaw(string panelId, string infoId, object value)
+        private void PushEvent(string panelId, string infoId, object value)
         {
             this.kernel.PushEvents(panelId, new UiEventMessage[] { new EventInfo { InfoId = infoId, Value = value } });
         }
